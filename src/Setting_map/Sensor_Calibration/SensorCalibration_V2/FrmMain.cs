@@ -1,0 +1,279 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using System.IO.Ports;
+
+
+namespace AeroTest
+{
+    public partial class FrmMain : Form
+    {
+        string ExtractBetween(ref string s, string start)
+        {
+            int orgIndex = s.IndexOf(start);
+            if (orgIndex < 12)
+            { return null; }
+            orgIndex = orgIndex + start.Length;
+            string s1 = s.Substring(orgIndex, s.Length - orgIndex);
+            int sDataLength = s1.IndexOf(",");
+            if (sDataLength > 0)
+            {
+                return s1.Substring(1, sDataLength);
+            }
+            return null;
+        }
+
+        string ParseFrameBuffer(string s, out string delStr)
+        {
+            if (s == null)
+            {
+                delStr = "";
+                return null;
+            }
+            int len = s.Length;
+            delStr = "";
+            if (len > 20)
+            {
+                string s1;
+                for (int i = 0; i < len; i = i + 14)
+                {
+                    s1 = s.Substring(i, 14);
+                    if (s1.StartsWith("#L3A"))
+                    {
+                        if (s1.EndsWith("*"))
+                        {
+                            delStr += s1;
+                            continue;
+                        }
+                    }
+                    return s.Substring(i + 14, len - i - 14);
+                }
+
+                return null;
+            }
+            else if (len > 5)
+            {
+                delStr = s;
+                return null;
+            }
+            delStr = "";
+            return null;
+        }
+
+        private void ToggleConnection(object sender, EventArgs e)
+        {
+            if (sendButton.Text == "连接")
+            {
+                if (portComboBox.SelectedIndex == -1)
+                {
+                    return;
+                }
+                if (baudRateComboBox.SelectedIndex == -1)
+                {
+                    return;
+                }
+                serialPort.PortName = portComboBox.Text;
+                int Speed;
+                Boolean b = int.TryParse(baudRateComboBox.Text, out Speed);
+                serialPort.BaudRate = Speed;//波特率
+                serialPort.DataBits = 8;//数据位
+                serialPort.Parity = System.IO.Ports.Parity.None;//无奇偶校验位
+                serialPort.StopBits = System.IO.Ports.StopBits.One; //一个停止位
+
+                try
+                {
+                    serialPort.Open();//打开串口
+                }
+                catch (System.Exception ex)
+                {
+                    MessageBox.Show("端口错误：" + ex.Message, "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    isRetrying = false;
+                    return;
+                }
+
+                isRetrying = true;
+                portComboBox.Enabled = false;//关闭串口设置
+                baudRateComboBox.Enabled = false;
+                sendButton.Text = "断开";
+                isRunning = true;
+                readerThread = new Thread(ExtractFrame);  //开线程将收到的串口数据解帧，并显示相应数据
+                readerThread.IsBackground = true;
+                readerThread.Start();             //开启线程   只打开一次 因为解创帧算法的特性，不方便别分线程解帧
+                pollTimer.Enabled = true;
+                hasNewValue = true;
+                serialPort.Write("$Laser_OPEN");
+            }
+            else
+            {
+                isRunning = false;
+                pollTimer.Enabled = false;
+                serialPort.Close();
+                portComboBox.Enabled = true;//打开串口设置
+                baudRateComboBox.Enabled = true;
+                sendButton.Text = "连接";
+            }
+        }
+
+        private void SetStartValueOne(object sender, EventArgs e)
+        {
+            baseReading = readings[0];
+            bool flag = float.TryParse(calibrateTextBox3.Text, out baseValue);
+        }
+
+        private void ComputeSlopeOne(object sender, EventArgs e)
+        {
+            float temp;
+            if (!float.TryParse(calibrateTextBox10.Text, out temp))
+            {
+                return;
+            }
+            gainValues[0] = (temp - baseValue) / (readings[0] - baseReading);
+            intercepts[0] = temp - gainValues[0] * readings[0];
+            outputStates[0] = true;
+        }
+
+        private void SetStartValueTwo(object sender, EventArgs e)
+        {
+            baseReading = readings[1];
+            bool flag = float.TryParse(calibrateTextBox5.Text, out baseValue);
+        }
+
+        private void ComputeSlopeTwo(object sender, EventArgs e)
+        {
+            float temp;
+            if (!float.TryParse(calibrateTextBox11.Text, out temp))
+            {
+                return;
+            }
+            gainValues[1] = (temp - baseValue) / (readings[1] - baseReading);
+            intercepts[1] = temp - gainValues[1] * readings[1];
+            outputStates[1] = true;
+        }
+
+        private void SetStartValueThree(object sender, EventArgs e)
+        {
+            baseReading = readings[2];
+            bool flag = float.TryParse(calibrateTextBox7.Text, out baseValue);
+        }
+
+        private void ComputeSlopeThree(object sender, EventArgs e)
+        {
+            float temp;
+            if (!float.TryParse(calibrateTextBox13.Text, out temp))
+            {
+                return;
+            }
+            gainValues[2] = (temp - baseValue) / (readings[2] - baseReading);
+            intercepts[2] = temp - gainValues[2] * readings[2];
+            outputStates[2] = true;
+        }
+
+        private void SetStartValueFour(object sender, EventArgs e)
+        {
+            baseReading = readings[3];
+            bool flag = float.TryParse(calibrateTextBox9.Text, out baseValue);
+        }
+
+        private void ComputeSlopeFour(object sender, EventArgs e)
+        {
+            float temp;
+            if (!float.TryParse(calibrateTextBox14.Text, out temp))
+            {
+                return;
+            }
+            gainValues[3] = (temp - baseValue) / (readings[3] - baseReading);
+            intercepts[3] = temp - gainValues[3] * readings[3];
+            outputStates[3] = true;
+        }
+
+        private void CopyPairOne(object sender, EventArgs e)
+        {
+            lowerLimits[0] = averageValues[0];
+            maxValues[0] = averageValues[0];
+        }
+
+        private void CopyPairTwo(object sender, EventArgs e)
+        {
+            lowerLimits[1] = averageValues[1];
+            maxValues[1] = averageValues[1];
+        }
+
+        private void CopyPairThree(object sender, EventArgs e)
+        {
+            lowerLimits[2] = averageValues[2];
+            maxValues[2] = averageValues[2];
+        }
+
+        private void CopyPairFour(object sender, EventArgs e)
+        {
+            lowerLimits[3] = averageValues[3];
+            maxValues[3] = averageValues[3];
+        }
+
+        private void SetStartValueFive(object sender, EventArgs e)
+        {
+            baseReading = readings[4];
+            bool flag = float.TryParse(measureTextBox3.Text, out baseValue);
+        }
+
+        private void ComputeSlopeFive(object sender, EventArgs e)
+        {
+            float temp;
+            if (!float.TryParse(measureTextBox2.Text, out temp))
+            {
+                return;
+            }
+            gainValues[4] = (temp - baseValue) / (readings[4] - baseReading);
+            intercepts[4] = temp - gainValues[4] * readings[4];
+            outputStates[4] = true;
+        }
+
+        private void CopyPairFive(object sender, EventArgs e)
+        {
+            lowerLimits[4] = averageValues[4];
+            maxValues[4] = averageValues[4];
+        }
+
+        private void SetStartValueSix(object sender, EventArgs e)
+        {
+            baseReading = readings[5];
+            bool flag = float.TryParse(calibrateTextBox16.Text, out baseValue);
+        }
+
+        private void ComputeSlopeSix(object sender, EventArgs e)
+        {
+            float temp;
+            if (!float.TryParse(calibrateTextBox15.Text, out temp))
+            {
+                return;
+            }
+            gainValues[5] = (temp - baseValue) / (readings[5] - baseReading);
+            intercepts[5] = temp - gainValues[5] * readings[5];
+            outputStates[5] = true;
+        }
+
+        private void CopyPairSix(object sender, EventArgs e)
+        {
+            lowerLimits[5] = averageValues[5];
+            maxValues[5] = averageValues[5];
+        }
+
+        private void SetStartValueSeven(object sender, EventArgs e)
+        {
+            baseReading = readings[6];
+            float.TryParse(calibrateTextBox4.Text, out baseValue);
+        }
+
+        private void ComputeSlopeSeven(object sender, EventArgs e)
+        {
+            float temp;
+            if (!float.TryParse(calibrateTextBox2.Text, out temp))
+            {
+                return;
+            }
+            gainValues[6] = (temp - baseValue) / (readings[6] - baseReading);
+            intercepts[6] = temp - gainValues[6] * readings[6];
+            outputStates[6] = true;
+        }
+    }
+}
