@@ -18,7 +18,7 @@ namespace AeroTest
             int sDataLength = s1.IndexOf(",");
             if (sDataLength > 0)
             {
-                return s1.Substring(1, sDataLength);
+                return s1.Substring(1, sDataLength - 1);
             }
             return null;
         }
@@ -30,34 +30,8 @@ namespace AeroTest
                 delStr = "";
                 return null;
             }
-            int len = s.Length;
-            delStr = "";
-            if (len > 20)
-            {
-                string s1;
-                for (int i = 0; i < len; i = i + 14)
-                {
-                    s1 = s.Substring(i, 14);
-                    if (s1.StartsWith("#L3A"))
-                    {
-                        if (s1.EndsWith("*"))
-                        {
-                            delStr += s1;
-                            continue;
-                        }
-                    }
-                    return s.Substring(i + 14, len - i - 14);
-                }
-
-                return null;
-            }
-            else if (len > 5)
-            {
-                delStr = s;
-                return null;
-            }
-            delStr = "";
-            return null;
+            delStr = TextValidation.InputHelpers.SplitAtMarker(s, out s);
+            return s;
         }
 
         private void ToggleConnection(object sender, EventArgs e)
