@@ -853,14 +853,17 @@ namespace AeroTest
 			this.diagnosticsButton4.Location = new Point(490, 79);
 			this.diagnosticsButton4.Size = new Size(60, 25);
 			this.diagnosticsButton4.Text = "起点";
+			this.diagnosticsButton4.Click += new System.EventHandler(this.SetStartValueTen);
 
 			this.diagnosticsButton5.Location = new Point(660, 79);
 			this.diagnosticsButton5.Size = new Size(60, 25);
 			this.diagnosticsButton5.Text = "计算";
+			this.diagnosticsButton5.Click += new System.EventHandler(this.ComputeSlopeTen);
 
 			this.diagnosticsButton6.Location = new Point(730, 79);
 			this.diagnosticsButton6.Size = new Size(60, 25);
 			this.diagnosticsButton6.Text = "清零";
+			this.diagnosticsButton6.Click += new System.EventHandler(this.CopyPairTen);
 
 			this.diagnosticsLabel3.Location = new Point(15, 123);
 			this.diagnosticsLabel3.Size = new Size(65, 20);
@@ -884,14 +887,17 @@ namespace AeroTest
 			this.diagnosticsButton7.Location = new Point(490, 119);
 			this.diagnosticsButton7.Size = new Size(60, 25);
 			this.diagnosticsButton7.Text = "起点";
+			this.diagnosticsButton7.Click += new System.EventHandler(this.SetStartValueEleven);
 
 			this.diagnosticsButton8.Location = new Point(660, 119);
 			this.diagnosticsButton8.Size = new Size(60, 25);
 			this.diagnosticsButton8.Text = "计算";
+			this.diagnosticsButton8.Click += new System.EventHandler(this.ComputeSlopeEleven);
 
 			this.diagnosticsButton9.Location = new Point(730, 119);
 			this.diagnosticsButton9.Size = new Size(60, 25);
 			this.diagnosticsButton9.Text = "清零";
+			this.diagnosticsButton9.Click += new System.EventHandler(this.CopyPairEleven);
 
 			this.diagnosticsLabel4.Location = new Point(15, 163);
 			this.diagnosticsLabel4.Size = new Size(65, 20);
@@ -915,14 +921,17 @@ namespace AeroTest
 			this.diagnosticsButton10.Location = new Point(490, 159);
 			this.diagnosticsButton10.Size = new Size(60, 25);
 			this.diagnosticsButton10.Text = "起点";
+			this.diagnosticsButton10.Click += new System.EventHandler(this.SetStartValueTwelve);
 
 			this.diagnosticsButton11.Location = new Point(660, 159);
 			this.diagnosticsButton11.Size = new Size(60, 25);
 			this.diagnosticsButton11.Text = "计算";
+			this.diagnosticsButton11.Click += new System.EventHandler(this.ComputeSlopeTwelve);
 
 			this.diagnosticsButton12.Location = new Point(730, 159);
 			this.diagnosticsButton12.Size = new Size(60, 25);
 			this.diagnosticsButton12.Text = "清零";
+			this.diagnosticsButton12.Click += new System.EventHandler(this.CopyPairTwelve);
 
 			this.diagnosticsLabel5.Location = new Point(15, 203);
 			this.diagnosticsLabel5.Size = new Size(65, 20);
@@ -946,14 +955,17 @@ namespace AeroTest
 			this.diagnosticsButton13.Location = new Point(490, 199);
 			this.diagnosticsButton13.Size = new Size(60, 25);
 			this.diagnosticsButton13.Text = "起点";
+			this.diagnosticsButton13.Click += new System.EventHandler(this.SetStartValueThirteen);
 
 			this.diagnosticsButton14.Location = new Point(660, 199);
 			this.diagnosticsButton14.Size = new Size(60, 25);
 			this.diagnosticsButton14.Text = "计算";
+			this.diagnosticsButton14.Click += new System.EventHandler(this.ComputeSlopeThirteen);
 
 			this.diagnosticsButton15.Location = new Point(730, 199);
 			this.diagnosticsButton15.Size = new Size(60, 25);
 			this.diagnosticsButton15.Text = "清零";
+			this.diagnosticsButton15.Click += new System.EventHandler(this.CopyPairThirteen);
 
 			this.diagnosticsLabel6.Location = new Point(15, 243);
 			this.diagnosticsLabel6.Size = new Size(65, 20);
@@ -977,14 +989,17 @@ namespace AeroTest
 			this.diagnosticsButton16.Location = new Point(490, 239);
 			this.diagnosticsButton16.Size = new Size(60, 25);
 			this.diagnosticsButton16.Text = "起点";
+			this.diagnosticsButton16.Click += new System.EventHandler(this.SetStartValueFourteen);
 
 			this.diagnosticsButton17.Location = new Point(660, 239);
 			this.diagnosticsButton17.Size = new Size(60, 25);
 			this.diagnosticsButton17.Text = "计算";
+			this.diagnosticsButton17.Click += new System.EventHandler(this.ComputeSlopeFourteen);
 
 			this.diagnosticsButton18.Location = new Point(730, 239);
 			this.diagnosticsButton18.Size = new Size(60, 25);
 			this.diagnosticsButton18.Text = "清零";
+			this.diagnosticsButton18.Click += new System.EventHandler(this.CopyPairFourteen);
 
 			this.diagnosticsLabel7.Location = new Point(15, 283);
 			this.diagnosticsLabel7.Size = new Size(65, 20);
@@ -1008,14 +1023,17 @@ namespace AeroTest
 			this.diagnosticsButton19.Location = new Point(490, 279);
 			this.diagnosticsButton19.Size = new Size(60, 25);
 			this.diagnosticsButton19.Text = "起点";
+			this.diagnosticsButton19.Click += new System.EventHandler(this.SetStartValueFifteen);
 
 			this.diagnosticsButton20.Location = new Point(660, 279);
 			this.diagnosticsButton20.Size = new Size(60, 25);
 			this.diagnosticsButton20.Text = "计算";
+			this.diagnosticsButton20.Click += new System.EventHandler(this.ComputeSlopeFifteen);
 
 			this.diagnosticsButton21.Location = new Point(730, 279);
 			this.diagnosticsButton21.Size = new Size(60, 25);
 			this.diagnosticsButton21.Text = "清零";
+			this.diagnosticsButton21.Click += new System.EventHandler(this.CopyPairFifteen);
 
 			this.diagnosticsLabel8.Location = new Point(15, 323);
 			this.diagnosticsLabel8.Size = new Size(65, 20);
@@ -1039,14 +1057,17 @@ namespace AeroTest
 			this.diagnosticsButton22.Location = new Point(490, 319);
 			this.diagnosticsButton22.Size = new Size(60, 25);
 			this.diagnosticsButton22.Text = "起点";
+			this.diagnosticsButton22.Click += new System.EventHandler(this.SetStartValueSixteen);
 
 			this.diagnosticsButton23.Location = new Point(660, 319);
 			this.diagnosticsButton23.Size = new Size(60, 25);
 			this.diagnosticsButton23.Text = "计算";
+			this.diagnosticsButton23.Click += new System.EventHandler(this.ComputeSlopeSixteen);
 
 			this.diagnosticsButton24.Location = new Point(730, 319);
 			this.diagnosticsButton24.Size = new Size(60, 25);
 			this.diagnosticsButton24.Text = "清零";
+			this.diagnosticsButton24.Click += new System.EventHandler(this.CopyPairSixteen);
 
 			this.pollTimer.Interval = 200;
 			this.pollTimer.Tick += new System.EventHandler(this.RefreshReadings);

@@ -54,6 +54,31 @@ namespace AeroTest.Tests
             return form;
         }
 
+        /// <summary>Sets a channel's raw value on the board and waits until the window shows it.</summary>
+        static void Reading(FrmMain form, Board board, int channel, string rawBox, string value)
+        {
+            board.Say(channel + " " + value);
+            Until(() => Text(form, rawBox) == value);
+        }
+
+        /// <summary>Types the start value and the second value of a channel and clicks its two buttons,
+        /// at raw readings 100 and 300.</summary>
+        static void Calibrate(FrmMain form, Board board, int channel, string[] boxes, string[] buttons, string second)
+        {
+            Reading(form, board, channel, boxes[0], "100");
+            Field<TextBox>(form, boxes[3]).Text = "0";
+            Field<Button>(form, buttons[0]).PerformClick();
+            Reading(form, board, channel, boxes[0], "300");
+            Field<TextBox>(form, boxes[4]).Text = second;
+            Field<Button>(form, buttons[1]).PerformClick();
+        }
+
+        // raw, calibrated, range, start value, second value; start, compute and reset buttons
+        static readonly string[] ChannelTwo = { "configTextBox4", "configTextBox12", "measureTextBox6", "calibrateTextBox5", "calibrateTextBox11" };
+        static readonly string[] ChannelTwoButtons = { "calibrateSaveButton", "calibrateResetButton", "calibrateApplyButton" };
+        static readonly string[] ChannelThirteen = { "diagnosticsTextBox38", "diagnosticsTextBox36", "diagnosticsTextBox32", "diagnosticsTextBox22", "diagnosticsTextBox24" };
+        static readonly string[] ChannelThirteenButtons = { "diagnosticsButton13", "diagnosticsButton14", "diagnosticsButton15" };
+
         [Fact]
         public void StartListsPromptThenPortsAndTheBaudRates()
         {
@@ -135,6 +160,51 @@ namespace AeroTest.Tests
                 board.Dispose();
                 Until(() => !Field<Thread>(form, "readerThread").IsAlive && !Field<System.Windows.Forms.Timer>(form, "pollTimer").Enabled);
                 Assert.Equal("串口连接已断开", Field<string>(form, "latestValue"));
+            }
+        }
+        [Fact]
+        public void TwoPointCalibrationGivesGainTimesRawPlusInterceptOnBothPages()
+        {
+            using (var board = new Board())
+            using (var form = Connect(board))
+            {
+                // 0 at raw 100 and 50 at raw 300: gain 0.25, intercept -25
+                Calibrate(form, board, 2, ChannelTwo, ChannelTwoButtons, "50");
+                Until(() => Text(form, ChannelTwo[1]) == "50.000");
+                Reading(form, board, 2, ChannelTwo[0], "500");
+                Until(() => Text(form, ChannelTwo[1]) == "100.000");
+                Field<TabControl>(form, "mainTabControl").SelectedIndex = 1;
+                Calibrate(form, board, 13, ChannelThirteen, ChannelThirteenButtons, "50");
+                Until(() => Text(form, ChannelThirteen[1]) == "50.000");
+            }
+        }
+
+        [Fact]
+        public void SecondValueNotANumberLeavesTheChannelUncalibrated()
+        {
+            using (var board = new Board())
+            using (var form = Connect(board))
+            {
+                Calibrate(form, board, 2, ChannelTwo, ChannelTwoButtons, "abc");
+                Reading(form, board, 2, ChannelTwo[0], "500");
+                Assert.Equal("", Text(form, ChannelTwo[1]));
+            }
+        }
+
+        [Fact]
+        public void RangeFollowsTheCalibratedValueAndResetBringsItToZero()
+        {
+            using (var board = new Board())
+            using (var form = Connect(board))
+            {
+                Field<TabControl>(form, "mainTabControl").SelectedIndex = 1;
+                Calibrate(form, board, 13, ChannelThirteen, ChannelThirteenButtons, "50");
+                Until(() => Text(form, ChannelThirteen[2]) == "50.000"); // max 50, min 0
+                Field<Button>(form, ChannelThirteenButtons[2]).PerformClick();
+                Until(() => Text(form, ChannelThirteen[2]) == "0.000");
+                Reading(form, board, 13, ChannelThirteen[0], "500"); // 100
+                Reading(form, board, 13, ChannelThirteen[0], "100"); // 0
+                Until(() => Text(form, ChannelThirteen[2]) == "100.000");
             }
         }
     }
