@@ -1,5 +1,5 @@
-NUGET := $(or $(NUGET_PACKAGES),$(HOME)/.nuget/packages)
-XUNIT := $(NUGET)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+NUGET = $(shell dotnet nuget locals global-packages --list | sed "s/^global-packages: //")
+XUNIT = $(NUGET)xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 # Without a display the program runs on a virtual one.
 X := $(if $(DISPLAY),,xvfb-run -a -s "-screen 0 1280x1024x24")
 # Mono opens the board stand-in's pseudo-terminal as a serial port with this library loaded.
