@@ -97,15 +97,15 @@ if (enableCheckBox4.Checked) {
 flags = TextValidation.StringTable.GetString (126);} else {
 flags = TextValidation.StringTable.GetString (110);}
 if (enableCheckBox3.Checked) {
-flags = TextValidation.Concatenator.Concat (flags,TextValidation.StringTable.GetString (126));} else {
-flags = TextValidation.Concatenator.Concat (flags,TextValidation.StringTable.GetString (110));}
+flags = string.Concat(flags,TextValidation.StringTable.GetString (126));} else {
+flags = string.Concat(flags,TextValidation.StringTable.GetString (110));}
 if (enableCheckBox2.Checked) {
-flags = TextValidation.Concatenator.Concat (flags,TextValidation.StringTable.GetString (126));} else {
-flags = TextValidation.Concatenator.Concat (flags,TextValidation.StringTable.GetString (110));}
+flags = string.Concat(flags,TextValidation.StringTable.GetString (126));} else {
+flags = string.Concat(flags,TextValidation.StringTable.GetString (110));}
 if (enableCheckBox1.Checked) {
-flags = TextValidation.Concatenator.Concat (flags,TextValidation.StringTable.GetString (126));} else {
-flags = TextValidation.Concatenator.Concat (flags,TextValidation.StringTable.GetString (110));}
-serialPort.Write(TextValidation.ReportWriter.Concat (TextValidation.StringTable.GetString (129),flags,TextValidation.StringTable.GetString (144)));}
+flags = string.Concat(flags,TextValidation.StringTable.GetString (126));} else {
+flags = string.Concat(flags,TextValidation.StringTable.GetString (110));}
+serialPort.Write(string.Concat(TextValidation.StringTable.GetString (129),flags,TextValidation.StringTable.GetString (144)));}
 
 }
 }

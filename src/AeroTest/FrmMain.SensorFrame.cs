@@ -293,7 +293,7 @@ namespace AeroTest
 			}
 			if (text.Length >= NumericConstants.Get(1380))
 			{
-				if (TextComparer.AreEqual(text.Substring(NumericConstants.Get(1384), NumericConstants.Get(1388)), StringTable.Get(110)))
+				if (string.Equals(text.Substring(NumericConstants.Get(1384), NumericConstants.Get(1388)), StringTable.Get(110)))
 				{
 					this.relayStates[NumericConstants.Get(1392)] = (NumericConstants.Get(1396) != 0);
 				}
@@ -304,7 +304,7 @@ namespace AeroTest
 			}
 			if (text.Length >= NumericConstants.Get(1408))
 			{
-				if (TextComparer.AreEqual(text.Substring(NumericConstants.Get(1412), NumericConstants.Get(1416)), StringTable.Get(110)))
+				if (string.Equals(text.Substring(NumericConstants.Get(1412), NumericConstants.Get(1416)), StringTable.Get(110)))
 				{
 					this.relayStates[NumericConstants.Get(1420)] = (NumericConstants.Get(1424) != 0);
 				}
@@ -315,7 +315,7 @@ namespace AeroTest
 			}
 			if (text.Length >= NumericConstants.Get(1436))
 			{
-				if (TextComparer.AreEqual(text.Substring(NumericConstants.Get(1440), NumericConstants.Get(1444)), StringTable.Get(110)))
+				if (string.Equals(text.Substring(NumericConstants.Get(1440), NumericConstants.Get(1444)), StringTable.Get(110)))
 				{
 					this.relayStates[NumericConstants.Get(1448)] = (NumericConstants.Get(1452) != 0);
 				}
@@ -326,7 +326,7 @@ namespace AeroTest
 			}
 			if (text.Length >= NumericConstants.Get(1464))
 			{
-				if (TextComparer.AreEqual(text.Substring(NumericConstants.Get(1468), NumericConstants.Get(1472)), StringTable.Get(110)))
+				if (string.Equals(text.Substring(NumericConstants.Get(1468), NumericConstants.Get(1472)), StringTable.Get(110)))
 				{
 					this.relayStates[NumericConstants.Get(1476)] = (NumericConstants.Get(1480) != 0);
 				}
@@ -340,7 +340,7 @@ namespace AeroTest
 			{
 				if (text.Length >= NumericConstants.Get(1492))
 				{
-					if (TextComparer.AreEqual(text.Substring(NumericConstants.Get(1496), NumericConstants.Get(1500)), StringTable.Get(110)))
+					if (string.Equals(text.Substring(NumericConstants.Get(1496), NumericConstants.Get(1500)), StringTable.Get(110)))
 					{
 						this.inputStates[NumericConstants.Get(1504)] = (NumericConstants.Get(1508) != 0);
 					}
@@ -351,7 +351,7 @@ namespace AeroTest
 				}
 				if (text.Length >= NumericConstants.Get(1520))
 				{
-					if (TextComparer.AreEqual(text.Substring(NumericConstants.Get(1524), NumericConstants.Get(1528)), StringTable.Get(110)))
+					if (string.Equals(text.Substring(NumericConstants.Get(1524), NumericConstants.Get(1528)), StringTable.Get(110)))
 					{
 						this.inputStates[NumericConstants.Get(1532)] = (NumericConstants.Get(1536) != 0);
 						return;

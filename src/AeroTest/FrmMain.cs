@@ -423,7 +423,7 @@ namespace AeroTest
 			portComboBox.Items.Clear();
 			int placeholderIndex = portComboBox.Items.Add(TextValidation.StringTable.Get(5664));
 			string[] portNames = SerialPort.GetPortNames();
-			for (int i = TextValidation.NumericConstants.Get(7748); i < TextValidation.ArrayUtils.GetLength(portNames); i += TextValidation.NumericConstants.Get(7752))
+			for (int i = TextValidation.NumericConstants.Get(7748); i < portNames.Length; i += TextValidation.NumericConstants.Get(7752))
 			{
 				string portName = portNames[i];
 				portComboBox.Items.Add(portName);
@@ -437,10 +437,10 @@ namespace AeroTest
 			int baudIndex6 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5750));
 			int baudIndex7 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5761));
 			baudRateComboBox.SelectedIndex = TextValidation.NumericConstants.Get(7760);
-			relayStates = TextValidation.BoolArrayFactory.Create(TextValidation.NumericConstants.Get(7764));
-			inputStates = TextValidation.BoolArrayFactory.Create(TextValidation.NumericConstants.Get(7768));
-			readings = TextValidation.FloatArrayFactory.Create(TextValidation.NumericConstants.Get(7772));
-			outputStates = TextValidation.BoolArrayFactory.Create(TextValidation.NumericConstants.Get(7776));
+			relayStates = new bool[TextValidation.NumericConstants.Get(7764)];
+			inputStates = new bool[TextValidation.NumericConstants.Get(7768)];
+			readings = new float[TextValidation.NumericConstants.Get(7772)];
+			outputStates = new bool[TextValidation.NumericConstants.Get(7776)];
 			outputStates[TextValidation.NumericConstants.Get(7780)] = (TextValidation.NumericConstants.Get(7784) != 0);
 			outputStates[TextValidation.NumericConstants.Get(7788)] = (TextValidation.NumericConstants.Get(7792) != 0);
 			outputStates[TextValidation.NumericConstants.Get(7796)] = (TextValidation.NumericConstants.Get(7800) != 0);
@@ -457,11 +457,11 @@ namespace AeroTest
 			outputStates[TextValidation.NumericConstants.Get(7884)] = (TextValidation.NumericConstants.Get(7888) != 0);
 			outputStates[TextValidation.NumericConstants.Get(7892)] = (TextValidation.NumericConstants.Get(7896) != 0);
 			outputStates[TextValidation.NumericConstants.Get(7900)] = (TextValidation.NumericConstants.Get(7904) != 0);
-			gainValues = TextValidation.FloatArrayFactory.Create(TextValidation.NumericConstants.Get(7908));
-			intercepts = TextValidation.FloatArrayFactory.Create(TextValidation.NumericConstants.Get(7912));
-			averageValues = TextValidation.FloatArrayFactory.Create(TextValidation.NumericConstants.Get(7916));
-			lowerLimits = TextValidation.FloatArrayFactory.Create(TextValidation.NumericConstants.Get(7920));
-			maxValues = TextValidation.FloatArrayFactory.Create(TextValidation.NumericConstants.Get(7924));
+			gainValues = new float[TextValidation.NumericConstants.Get(7908)];
+			intercepts = new float[TextValidation.NumericConstants.Get(7912)];
+			averageValues = new float[TextValidation.NumericConstants.Get(7916)];
+			lowerLimits = new float[TextValidation.NumericConstants.Get(7920)];
+			maxValues = new float[TextValidation.NumericConstants.Get(7924)];
 		}
 
 		private void OnExitClicked(object sender, EventArgs e)

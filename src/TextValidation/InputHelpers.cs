@@ -10,7 +10,7 @@ namespace TextValidation
 
         public static bool IsBlankOrNumeric(string value)
         {
-            if (TextComparer.AreEqual(value.Trim(), ""))
+            if (string.Equals(value.Trim(), ""))
             {
                 return NumericConstants.Get(0) != 0;
             }
@@ -21,7 +21,7 @@ namespace TextValidation
 
         public static bool ValidateNumericTextBox(TextBox textBox)
         {
-            if (TextComparer.AreEqual(textBox.Text.Trim(), ""))
+            if (string.Equals(textBox.Text.Trim(), ""))
             {
                 return NumericConstants.Get(4) != 0;
             }
@@ -37,7 +37,7 @@ namespace TextValidation
 
         public static bool IsEmptyOrNumeric(string value)
         {
-            if (TextComparer.AreEqual(value.Trim(), ""))
+            if (string.Equals(value.Trim(), ""))
             {
                 return NumericConstants.Get(16) != 0;
             }
@@ -56,10 +56,10 @@ namespace TextValidation
                 char c = text[num];
                 if (c == NumericConstants.Get(24))
                 {
-                    result = Concatenator.Concat(result, StringTable.Get(1));
+                    result = string.Concat(result, StringTable.Get(1));
                 }
 
-                result = Concatenator.Concat(result, c.ToString());
+                result = string.Concat(result, c.ToString());
                 num += NumericConstants.Get(28);
             }
 
