@@ -8,13 +8,13 @@ namespace AeroTest
     {
         private void LoadPresetOne(object sender, EventArgs e)
         {
-            lowerLimits[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(1984)] = averageValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(1988)];
-            maxValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(1992)] = averageValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(1996)];
+            lowerLimits[NumericConstants.Get(1984)] = averageValues[NumericConstants.Get(1988)];
+            maxValues[NumericConstants.Get(1992)] = averageValues[NumericConstants.Get(1996)];
         }
 
         private void CaptureBaseReading(object sender, EventArgs e)
         {
-            baseReading = readings[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2000)];
+            baseReading = readings[NumericConstants.Get(2000)];
             float.TryParse(baseTextBox.Text, out baseValue);
         }
 
@@ -25,20 +25,20 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2004)] = (a - baseValue) / (readings[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2008)] - baseReading);
-            intercepts[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2012)] = a - gainValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2016)] * readings[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2020)];
-            outputStates[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2024)] = NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2028) != 0;
+            gainValues[NumericConstants.Get(2004)] = (a - baseValue) / (readings[NumericConstants.Get(2008)] - baseReading);
+            intercepts[NumericConstants.Get(2012)] = a - gainValues[NumericConstants.Get(2016)] * readings[NumericConstants.Get(2020)];
+            outputStates[NumericConstants.Get(2024)] = NumericConstants.Get(2028) != 0;
         }
 
         private void LoadPresetTwo(object sender, EventArgs e)
         {
-            lowerLimits[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2032)] = averageValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2036)];
-            maxValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2040)] = averageValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2044)];
+            lowerLimits[NumericConstants.Get(2032)] = averageValues[NumericConstants.Get(2036)];
+            maxValues[NumericConstants.Get(2040)] = averageValues[NumericConstants.Get(2044)];
         }
 
         private void CaptureBaseOffset(object sender, EventArgs e)
         {
-            baseReading = readings[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2048)];
+            baseReading = readings[NumericConstants.Get(2048)];
             float.TryParse(diagnosticsTextBox16.Text, out baseValue);
         }
 
@@ -49,15 +49,15 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2052)] = (a - baseValue) / (readings[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2056)] - baseReading);
-            intercepts[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2060)] = a - gainValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2064)] * readings[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2068)];
-            outputStates[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2072)] = NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2076) != 0;
+            gainValues[NumericConstants.Get(2052)] = (a - baseValue) / (readings[NumericConstants.Get(2056)] - baseReading);
+            intercepts[NumericConstants.Get(2060)] = a - gainValues[NumericConstants.Get(2064)] * readings[NumericConstants.Get(2068)];
+            outputStates[NumericConstants.Get(2072)] = NumericConstants.Get(2076) != 0;
         }
 
         private void LoadPresetThree(object sender, EventArgs e)
         {
-            lowerLimits[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2080)] = averageValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2084)];
-            maxValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2088)] = averageValues[NumericConstants.cf52b56620f01b1476fc79f277bebfb04(2092)];
+            lowerLimits[NumericConstants.Get(2080)] = averageValues[NumericConstants.Get(2084)];
+            maxValues[NumericConstants.Get(2088)] = averageValues[NumericConstants.Get(2092)];
         }
 
         protected override void Dispose(bool disposing)

@@ -93,15 +93,5 @@ namespace TextValidation
         {
             return values[key];
         }
-
-        public static int GetInt(int key)
-        {
-            return Get(key);
-        }
-
-        public static int cf52b56620f01b1476fc79f277bebfb04(int key)
-        {
-            return Get(key);
-        }
     }
 }

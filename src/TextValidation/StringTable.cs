@@ -19,10 +19,5 @@ namespace TextValidation
         {
             return values[key];
         }
-
-        public static string GetString(int key)
-        {
-            return Get(key);
-        }
     }
 }
