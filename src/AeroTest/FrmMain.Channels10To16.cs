@@ -8,13 +8,13 @@ namespace AeroTest
         private void SetStartValueTen(object sender, EventArgs e)
         {
             baseReading = readings[9];
-            float.TryParse(diagnosticsTextBox3.Text, out baseValue);
+            float.TryParse(startValueTextBox10.Text, out baseValue);
         }
 
         private void ComputeSlopeTen(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(diagnosticsTextBox5.Text, out temp))
+            if (!float.TryParse(endValueTextBox10.Text, out temp))
             {
                 return;
             }
@@ -32,13 +32,13 @@ namespace AeroTest
         private void SetStartValueEleven(object sender, EventArgs e)
         {
             baseReading = readings[10];
-            float.TryParse(diagnosticsTextBox15.Text, out baseValue);
+            float.TryParse(startValueTextBox11.Text, out baseValue);
         }
 
         private void ComputeSlopeEleven(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(diagnosticsTextBox17.Text, out temp))
+            if (!float.TryParse(endValueTextBox11.Text, out temp))
             {
                 return;
             }
@@ -56,13 +56,13 @@ namespace AeroTest
         private void SetStartValueTwelve(object sender, EventArgs e)
         {
             baseReading = readings[11];
-            float.TryParse(diagnosticsTextBox18.Text, out baseValue);
+            float.TryParse(startValueTextBox12.Text, out baseValue);
         }
 
         private void ComputeSlopeTwelve(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(diagnosticsTextBox20.Text, out temp))
+            if (!float.TryParse(endValueTextBox12.Text, out temp))
             {
                 return;
             }
@@ -80,13 +80,13 @@ namespace AeroTest
         private void SetStartValueThirteen(object sender, EventArgs e)
         {
             baseReading = readings[12];
-            float.TryParse(diagnosticsTextBox22.Text, out baseValue);
+            float.TryParse(startValueTextBox13.Text, out baseValue);
         }
 
         private void ComputeSlopeThirteen(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(diagnosticsTextBox24.Text, out temp))
+            if (!float.TryParse(endValueTextBox13.Text, out temp))
             {
                 return;
             }
@@ -104,13 +104,13 @@ namespace AeroTest
         private void SetStartValueFourteen(object sender, EventArgs e)
         {
             baseReading = readings[13];
-            float.TryParse(diagnosticsTextBox26.Text, out baseValue);
+            float.TryParse(startValueTextBox14.Text, out baseValue);
         }
 
         private void ComputeSlopeFourteen(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(diagnosticsTextBox27.Text, out temp))
+            if (!float.TryParse(endValueTextBox14.Text, out temp))
             {
                 return;
             }
@@ -128,13 +128,13 @@ namespace AeroTest
         private void SetStartValueFifteen(object sender, EventArgs e)
         {
             baseReading = readings[14];
-            float.TryParse(diagnosticsTextBox28.Text, out baseValue);
+            float.TryParse(startValueTextBox15.Text, out baseValue);
         }
 
         private void ComputeSlopeFifteen(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(diagnosticsTextBox29.Text, out temp))
+            if (!float.TryParse(endValueTextBox15.Text, out temp))
             {
                 return;
             }
@@ -152,13 +152,13 @@ namespace AeroTest
         private void SetStartValueSixteen(object sender, EventArgs e)
         {
             baseReading = readings[15];
-            float.TryParse(diagnosticsTextBox33.Text, out baseValue);
+            float.TryParse(startValueTextBox16.Text, out baseValue);
         }
 
         private void ComputeSlopeSixteen(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(diagnosticsTextBox34.Text, out temp))
+            if (!float.TryParse(endValueTextBox16.Text, out temp))
             {
                 return;
             }

@@ -15,13 +15,13 @@ namespace AeroTest
         private void CaptureBaseReading(object sender, EventArgs e)
         {
             baseReading = readings[NumericConstants.Get(2000)];
-            float.TryParse(baseTextBox.Text, out baseValue);
+            float.TryParse(startValueTextBox8.Text, out baseValue);
         }
 
         private void ComputeSlopeFromValue(object sender, EventArgs e)
         {
             float a;
-            if (!float.TryParse(configTextBox3.Text, out a))
+            if (!float.TryParse(endValueTextBox8.Text, out a))
             {
                 return;
             }
@@ -39,13 +39,13 @@ namespace AeroTest
         private void CaptureBaseOffset(object sender, EventArgs e)
         {
             baseReading = readings[NumericConstants.Get(2048)];
-            float.TryParse(diagnosticsTextBox16.Text, out baseValue);
+            float.TryParse(startValueTextBox9.Text, out baseValue);
         }
 
         private void ComputeSlopeFromCalibration(object sender, EventArgs e)
         {
             float a;
-            if (!float.TryParse(calibrationTextBox.Text, out a))
+            if (!float.TryParse(endValueTextBox9.Text, out a))
             {
                 return;
             }

@@ -36,7 +36,7 @@ namespace AeroTest
 
         private void ToggleConnection(object sender, EventArgs e)
         {
-            if (sendButton.Text == "连接")
+            if (connectButton.Text == "连接")
             {
                 if (portComboBox.SelectedIndex == -1)
                 {
@@ -68,7 +68,7 @@ namespace AeroTest
                 isRetrying = true;
                 portComboBox.Enabled = false;//关闭串口设置
                 baudRateComboBox.Enabled = false;
-                sendButton.Text = "断开";
+                connectButton.Text = "断开";
                 isRunning = true;
                 readerThread = new Thread(ExtractFrame);  //开线程将收到的串口数据解帧，并显示相应数据
                 readerThread.IsBackground = true;
@@ -84,20 +84,20 @@ namespace AeroTest
                 serialPort.Close();
                 portComboBox.Enabled = true;//打开串口设置
                 baudRateComboBox.Enabled = true;
-                sendButton.Text = "连接";
+                connectButton.Text = "连接";
             }
         }
 
         private void SetStartValueOne(object sender, EventArgs e)
         {
             baseReading = readings[0];
-            bool flag = float.TryParse(calibrateTextBox3.Text, out baseValue);
+            bool flag = float.TryParse(startValueTextBox1.Text, out baseValue);
         }
 
         private void ComputeSlopeOne(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(calibrateTextBox10.Text, out temp))
+            if (!float.TryParse(endValueTextBox1.Text, out temp))
             {
                 return;
             }
@@ -109,13 +109,13 @@ namespace AeroTest
         private void SetStartValueTwo(object sender, EventArgs e)
         {
             baseReading = readings[1];
-            bool flag = float.TryParse(calibrateTextBox5.Text, out baseValue);
+            bool flag = float.TryParse(startValueTextBox2.Text, out baseValue);
         }
 
         private void ComputeSlopeTwo(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(calibrateTextBox11.Text, out temp))
+            if (!float.TryParse(endValueTextBox2.Text, out temp))
             {
                 return;
             }
@@ -127,13 +127,13 @@ namespace AeroTest
         private void SetStartValueThree(object sender, EventArgs e)
         {
             baseReading = readings[2];
-            bool flag = float.TryParse(calibrateTextBox7.Text, out baseValue);
+            bool flag = float.TryParse(startValueTextBox3.Text, out baseValue);
         }
 
         private void ComputeSlopeThree(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(calibrateTextBox13.Text, out temp))
+            if (!float.TryParse(endValueTextBox3.Text, out temp))
             {
                 return;
             }
@@ -145,13 +145,13 @@ namespace AeroTest
         private void SetStartValueFour(object sender, EventArgs e)
         {
             baseReading = readings[3];
-            bool flag = float.TryParse(calibrateTextBox9.Text, out baseValue);
+            bool flag = float.TryParse(startValueTextBox4.Text, out baseValue);
         }
 
         private void ComputeSlopeFour(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(calibrateTextBox14.Text, out temp))
+            if (!float.TryParse(endValueTextBox4.Text, out temp))
             {
                 return;
             }
@@ -187,13 +187,13 @@ namespace AeroTest
         private void SetStartValueFive(object sender, EventArgs e)
         {
             baseReading = readings[4];
-            bool flag = float.TryParse(measureTextBox3.Text, out baseValue);
+            bool flag = float.TryParse(startValueTextBox5.Text, out baseValue);
         }
 
         private void ComputeSlopeFive(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(measureTextBox2.Text, out temp))
+            if (!float.TryParse(endValueTextBox5.Text, out temp))
             {
                 return;
             }
@@ -211,13 +211,13 @@ namespace AeroTest
         private void SetStartValueSix(object sender, EventArgs e)
         {
             baseReading = readings[5];
-            bool flag = float.TryParse(calibrateTextBox16.Text, out baseValue);
+            bool flag = float.TryParse(startValueTextBox6.Text, out baseValue);
         }
 
         private void ComputeSlopeSix(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(calibrateTextBox15.Text, out temp))
+            if (!float.TryParse(endValueTextBox6.Text, out temp))
             {
                 return;
             }
@@ -235,13 +235,13 @@ namespace AeroTest
         private void SetStartValueSeven(object sender, EventArgs e)
         {
             baseReading = readings[6];
-            float.TryParse(calibrateTextBox4.Text, out baseValue);
+            float.TryParse(startValueTextBox7.Text, out baseValue);
         }
 
         private void ComputeSlopeSeven(object sender, EventArgs e)
         {
             float temp;
-            if (!float.TryParse(calibrateTextBox2.Text, out temp))
+            if (!float.TryParse(endValueTextBox7.Text, out temp))
             {
                 return;
             }

@@ -8,203 +8,203 @@ namespace AeroTest
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.connectButton = new Button();
+			this.exitButton = new Button();
 			this.portComboBox = new ComboBox();
 			this.baudRateComboBox = new ComboBox();
-			this.sendButton = new Button();
-			this.commandTextBox = new TextBox();
-			this.commandLabel = new Label();
+			this.connectButton = new Button();
+			this.statusTextBox = new TextBox();
+			this.statusLabel = new Label();
 			this.portLabel = new Label();
 			this.baudRateLabel = new Label();
 			this.pollTimer = new Timer(this.components);
-			this.responseTextBox = new TextBox();
-			this.responseLabel = new Label();
-			this.statusLabel = new Label();
-			this.valueLabel = new Label();
-			this.unitLabel = new Label();
-			this.channelTextBox1 = new TextBox();
-			this.channelTextBox2 = new TextBox();
-			this.channelTextBox3 = new TextBox();
-			this.channelTextBox4 = new TextBox();
-			this.channelTextBox5 = new TextBox();
-			this.channelLabel1 = new Label();
-			this.channelLabel2 = new Label();
+			this.relay4TextBox = new TextBox();
+			this.relay4Label = new Label();
+			this.relay3Label = new Label();
+			this.relay2Label = new Label();
+			this.relay1Label = new Label();
+			this.relay3TextBox = new TextBox();
+			this.relay2TextBox = new TextBox();
+			this.relay1TextBox = new TextBox();
+			this.input1TextBox = new TextBox();
+			this.input2TextBox = new TextBox();
+			this.input1Label = new Label();
+			this.input2Label = new Label();
 			this.portGroupBox = new GroupBox();
-			this.channelGroupBox = new GroupBox();
+			this.ioGroupBox = new GroupBox();
 			this.mainTabControl = new TabControl();
-			this.configTabPage = new TabPage();
-			this.configApplyButton = new Button();
-			this.configLabel = new Label();
-			this.configTextBox1 = new TextBox();
-			this.configTextBox2 = new TextBox();
-			this.configSaveButton = new Button();
-			this.configStatusLabel = new Label();
-			this.configLoadButton = new Button();
-			this.configUnitLabel = new Label();
-			this.configTextBox3 = new TextBox();
-			this.configTextBox4 = new TextBox();
-			this.baseTextBox = new TextBox();
-			this.configRangeLabel = new Label();
-			this.configTextBox6 = new TextBox();
-			this.configTextBox7 = new TextBox();
-			this.configTextBox8 = new TextBox();
-			this.configNoteLabel1 = new Label();
-			this.configNoteLabel2 = new Label();
-			this.configTextBox9 = new TextBox();
-			this.configResetButton = new Button();
-			this.configTextBox10 = new TextBox();
-			this.configTextBox11 = new TextBox();
-			this.configTextBox12 = new TextBox();
-			this.configRefreshButton = new Button();
-			this.configTextBox13 = new TextBox();
-			this.calibrateButton = new Button();
-			this.calibrateTextBox1 = new TextBox();
-			this.calibrateTextBox2 = new TextBox();
-			this.calibrateTextBox3 = new TextBox();
-			this.calibrateTextBox4 = new TextBox();
-			this.calibrateTextBox5 = new TextBox();
-			this.calibrateTextBox6 = new TextBox();
-			this.calibrateTextBox7 = new TextBox();
-			this.calibrateTextBox8 = new TextBox();
-			this.calibrateTextBox9 = new TextBox();
-			this.calibrateLabel1 = new Label();
-			this.calibrateTextBox10 = new TextBox();
-			this.calibrateStartButton = new Button();
-			this.calibrateTextBox11 = new TextBox();
-			this.calibrateTextBox12 = new TextBox();
-			this.calibrateTextBox13 = new TextBox();
-			this.calibrateStopButton = new Button();
-			this.calibrateTextBox14 = new TextBox();
-			this.calibrateSaveButton = new Button();
-			this.calibrateLabel2 = new Label();
-			this.calibrateTextBox15 = new TextBox();
-			this.calibrateLabel3 = new Label();
-			this.calibrateTextBox16 = new TextBox();
-			this.calibrateLabel4 = new Label();
-			this.calibrateTextBox17 = new TextBox();
-			this.calibrateResetButton = new Button();
-			this.calibrateTextBox18 = new TextBox();
-			this.calibrateApplyButton = new Button();
-			this.calibrateLabel5 = new Label();
-			this.measureButton1 = new Button();
-			this.measureButton2 = new Button();
-			this.measureButton3 = new Button();
-			this.measureTextBox1 = new TextBox();
-			this.measureButton4 = new Button();
-			this.measureButton5 = new Button();
-			this.measureButton6 = new Button();
-			this.measureButton7 = new Button();
-			this.measureButton8 = new Button();
-			this.measureTextBox2 = new TextBox();
-			this.measureButton9 = new Button();
-			this.measureTextBox3 = new TextBox();
-			this.measureTextBox4 = new TextBox();
-			this.measureTextBox5 = new TextBox();
-			this.measureTextBox6 = new TextBox();
-			this.measureTextBox7 = new TextBox();
-			this.measureTextBox8 = new TextBox();
-			this.measureLabel1 = new Label();
-			this.measureTextBox9 = new TextBox();
-			this.measureButton10 = new Button();
-			this.measureLabel2 = new Label();
-			this.measureButton11 = new Button();
-			this.measureButton12 = new Button();
-			this.measureButton13 = new Button();
-			this.diagnosticsTabPage = new TabPage();
-			this.diagnosticsButton1 = new Button();
-			this.diagnosticsLabel1 = new Label();
-			this.diagnosticsTextBox1 = new TextBox();
-			this.diagnosticsTextBox2 = new TextBox();
-			this.diagnosticsButton2 = new Button();
-			this.diagnosticsLabel2 = new Label();
-			this.diagnosticsButton3 = new Button();
-			this.diagnosticsLabel3 = new Label();
-			this.diagnosticsTextBox3 = new TextBox();
-			this.diagnosticsTextBox4 = new TextBox();
-			this.diagnosticsTextBox5 = new TextBox();
-			this.diagnosticsLabel4 = new Label();
-			this.diagnosticsTextBox6 = new TextBox();
-			this.diagnosticsTextBox7 = new TextBox();
-			this.diagnosticsTextBox8 = new TextBox();
-			this.diagnosticsLabel5 = new Label();
-			this.diagnosticsLabel6 = new Label();
-			this.diagnosticsTextBox9 = new TextBox();
-			this.diagnosticsButton4 = new Button();
-			this.diagnosticsTextBox10 = new TextBox();
-			this.diagnosticsTextBox11 = new TextBox();
-			this.diagnosticsTextBox12 = new TextBox();
-			this.diagnosticsButton5 = new Button();
-			this.diagnosticsTextBox13 = new TextBox();
-			this.diagnosticsButton6 = new Button();
-			this.diagnosticsTextBox14 = new TextBox();
-			this.diagnosticsTextBox15 = new TextBox();
-			this.diagnosticsTextBox16 = new TextBox();
-			this.diagnosticsTextBox17 = new TextBox();
-			this.diagnosticsTextBox18 = new TextBox();
-			this.diagnosticsTextBox19 = new TextBox();
-			this.diagnosticsTextBox20 = new TextBox();
-			this.diagnosticsTextBox21 = new TextBox();
-			this.diagnosticsTextBox22 = new TextBox();
-			this.diagnosticsLabel7 = new Label();
-			this.calibrationTextBox = new TextBox();
-			this.diagnosticsButton7 = new Button();
-			this.diagnosticsTextBox24 = new TextBox();
-			this.diagnosticsTextBox25 = new TextBox();
-			this.diagnosticsTextBox26 = new TextBox();
-			this.diagnosticsButton8 = new Button();
-			this.diagnosticsTextBox27 = new TextBox();
-			this.diagnosticsButton9 = new Button();
-			this.diagnosticsLabel8 = new Label();
-			this.diagnosticsTextBox28 = new TextBox();
-			this.diagnosticsLabel9 = new Label();
-			this.diagnosticsTextBox29 = new TextBox();
-			this.diagnosticsLabel10 = new Label();
-			this.diagnosticsTextBox30 = new TextBox();
-			this.diagnosticsButton10 = new Button();
-			this.diagnosticsTextBox31 = new TextBox();
-			this.diagnosticsButton11 = new Button();
-			this.diagnosticsLabel11 = new Label();
-			this.diagnosticsButton12 = new Button();
-			this.diagnosticsButton13 = new Button();
-			this.diagnosticsButton14 = new Button();
-			this.diagnosticsTextBox32 = new TextBox();
-			this.diagnosticsButton15 = new Button();
-			this.diagnosticsButton16 = new Button();
-			this.diagnosticsButton17 = new Button();
-			this.diagnosticsButton18 = new Button();
-			this.diagnosticsButton19 = new Button();
-			this.diagnosticsTextBox33 = new TextBox();
-			this.diagnosticsButton20 = new Button();
-			this.diagnosticsTextBox34 = new TextBox();
-			this.diagnosticsTextBox35 = new TextBox();
-			this.diagnosticsTextBox36 = new TextBox();
-			this.diagnosticsTextBox37 = new TextBox();
-			this.diagnosticsTextBox38 = new TextBox();
-			this.diagnosticsTextBox39 = new TextBox();
-			this.diagnosticsLabel12 = new Label();
-			this.diagnosticsTextBox40 = new TextBox();
-			this.diagnosticsButton21 = new Button();
-			this.diagnosticsLabel13 = new Label();
-			this.diagnosticsButton22 = new Button();
-			this.diagnosticsButton23 = new Button();
-			this.diagnosticsButton24 = new Button();
-			this.enableCheckBox1 = new CheckBox();
-			this.enableCheckBox2 = new CheckBox();
-			this.enableCheckBox3 = new CheckBox();
-			this.enableCheckBox4 = new CheckBox();
+			this.channels1To8TabPage = new TabPage();
+			this.startButton3 = new Button();
+			this.channelLabel1 = new Label();
+			this.rangeTextBox8 = new TextBox();
+			this.rawTextBox1 = new TextBox();
+			this.computeButton3 = new Button();
+			this.channelLabel2 = new Label();
+			this.resetButton3 = new Button();
+			this.channelLabel3 = new Label();
+			this.endValueTextBox8 = new TextBox();
+			this.rawTextBox2 = new TextBox();
+			this.startValueTextBox8 = new TextBox();
+			this.channelLabel4 = new Label();
+			this.calibratedTextBox8 = new TextBox();
+			this.rawTextBox3 = new TextBox();
+			this.rawTextBox8 = new TextBox();
+			this.channelLabel5 = new Label();
+			this.channelLabel6 = new Label();
+			this.rawTextBox4 = new TextBox();
+			this.startButton4 = new Button();
+			this.calibratedTextBox1 = new TextBox();
+			this.rangeTextBox7 = new TextBox();
+			this.calibratedTextBox2 = new TextBox();
+			this.computeButton4 = new Button();
+			this.calibratedTextBox3 = new TextBox();
+			this.startButton1 = new Button();
+			this.calibratedTextBox4 = new TextBox();
+			this.endValueTextBox7 = new TextBox();
+			this.startValueTextBox1 = new TextBox();
+			this.startValueTextBox7 = new TextBox();
+			this.startValueTextBox2 = new TextBox();
+			this.calibratedTextBox7 = new TextBox();
+			this.startValueTextBox3 = new TextBox();
+			this.rawTextBox7 = new TextBox();
+			this.startValueTextBox4 = new TextBox();
+			this.channelLabel7 = new Label();
+			this.endValueTextBox1 = new TextBox();
+			this.computeButton1 = new Button();
+			this.endValueTextBox2 = new TextBox();
+			this.rangeTextBox6 = new TextBox();
+			this.endValueTextBox3 = new TextBox();
+			this.resetButton1 = new Button();
+			this.endValueTextBox4 = new TextBox();
+			this.startButton2 = new Button();
+			this.channelLabel8 = new Label();
+			this.endValueTextBox6 = new TextBox();
+			this.rawHeaderLabel1 = new Label();
+			this.startValueTextBox6 = new TextBox();
+			this.calibratedHeaderLabel1 = new Label();
+			this.calibratedTextBox6 = new TextBox();
+			this.computeButton2 = new Button();
+			this.rawTextBox6 = new TextBox();
+			this.resetButton2 = new Button();
+			this.rangeHeaderLabel1 = new Label();
+			this.resetButton4 = new Button();
+			this.startButton5 = new Button();
+			this.computeButton5 = new Button();
+			this.rangeTextBox5 = new TextBox();
+			this.resetButton5 = new Button();
+			this.startButton6 = new Button();
+			this.computeButton6 = new Button();
+			this.resetButton6 = new Button();
+			this.startButton7 = new Button();
+			this.endValueTextBox5 = new TextBox();
+			this.computeButton7 = new Button();
+			this.startValueTextBox5 = new TextBox();
+			this.rangeTextBox1 = new TextBox();
+			this.calibratedTextBox5 = new TextBox();
+			this.rangeTextBox2 = new TextBox();
+			this.rawTextBox5 = new TextBox();
+			this.rangeTextBox3 = new TextBox();
+			this.startValueHeaderLabel1 = new Label();
+			this.rangeTextBox4 = new TextBox();
+			this.resetButton7 = new Button();
+			this.endValueHeaderLabel1 = new Label();
+			this.startButton8 = new Button();
+			this.computeButton8 = new Button();
+			this.resetButton8 = new Button();
+			this.channels9To16TabPage = new TabPage();
+			this.startButton9 = new Button();
+			this.channelLabel9 = new Label();
+			this.rangeTextBox16 = new TextBox();
+			this.rawTextBox9 = new TextBox();
+			this.computeButton9 = new Button();
+			this.channelLabel10 = new Label();
+			this.resetButton9 = new Button();
+			this.channelLabel11 = new Label();
+			this.startValueTextBox10 = new TextBox();
+			this.rawTextBox10 = new TextBox();
+			this.endValueTextBox10 = new TextBox();
+			this.channelLabel12 = new Label();
+			this.calibratedTextBox16 = new TextBox();
+			this.rawTextBox11 = new TextBox();
+			this.rawTextBox16 = new TextBox();
+			this.channelLabel13 = new Label();
+			this.channelLabel14 = new Label();
+			this.rawTextBox12 = new TextBox();
+			this.startButton10 = new Button();
+			this.calibratedTextBox9 = new TextBox();
+			this.rangeTextBox15 = new TextBox();
+			this.calibratedTextBox10 = new TextBox();
+			this.computeButton10 = new Button();
+			this.calibratedTextBox11 = new TextBox();
+			this.resetButton10 = new Button();
+			this.calibratedTextBox12 = new TextBox();
+			this.startValueTextBox11 = new TextBox();
+			this.startValueTextBox9 = new TextBox();
+			this.endValueTextBox11 = new TextBox();
+			this.startValueTextBox12 = new TextBox();
+			this.calibratedTextBox15 = new TextBox();
+			this.endValueTextBox12 = new TextBox();
+			this.rawTextBox15 = new TextBox();
+			this.startValueTextBox13 = new TextBox();
+			this.channelLabel15 = new Label();
+			this.endValueTextBox9 = new TextBox();
+			this.startButton11 = new Button();
+			this.endValueTextBox13 = new TextBox();
+			this.rangeTextBox14 = new TextBox();
+			this.startValueTextBox14 = new TextBox();
+			this.computeButton11 = new Button();
+			this.endValueTextBox14 = new TextBox();
+			this.resetButton11 = new Button();
+			this.channelLabel16 = new Label();
+			this.startValueTextBox15 = new TextBox();
+			this.rawHeaderLabel2 = new Label();
+			this.endValueTextBox15 = new TextBox();
+			this.calibratedHeaderLabel2 = new Label();
+			this.calibratedTextBox14 = new TextBox();
+			this.startButton12 = new Button();
+			this.rawTextBox14 = new TextBox();
+			this.computeButton12 = new Button();
+			this.rangeHeaderLabel2 = new Label();
+			this.resetButton12 = new Button();
+			this.startButton13 = new Button();
+			this.computeButton13 = new Button();
+			this.rangeTextBox13 = new TextBox();
+			this.resetButton13 = new Button();
+			this.startButton14 = new Button();
+			this.computeButton14 = new Button();
+			this.resetButton14 = new Button();
+			this.startButton15 = new Button();
+			this.startValueTextBox16 = new TextBox();
+			this.computeButton15 = new Button();
+			this.endValueTextBox16 = new TextBox();
+			this.rangeTextBox9 = new TextBox();
+			this.calibratedTextBox13 = new TextBox();
+			this.rangeTextBox10 = new TextBox();
+			this.rawTextBox13 = new TextBox();
+			this.rangeTextBox11 = new TextBox();
+			this.startValueHeaderLabel2 = new Label();
+			this.rangeTextBox12 = new TextBox();
+			this.resetButton15 = new Button();
+			this.endValueHeaderLabel2 = new Label();
+			this.startButton16 = new Button();
+			this.computeButton16 = new Button();
+			this.resetButton16 = new Button();
+			this.relay1CheckBox = new CheckBox();
+			this.relay2CheckBox = new CheckBox();
+			this.relay3CheckBox = new CheckBox();
+			this.relay4CheckBox = new CheckBox();
 			this.portGroupBox.SuspendLayout();
-			this.channelGroupBox.SuspendLayout();
+			this.ioGroupBox.SuspendLayout();
 			this.mainTabControl.SuspendLayout();
-			this.configTabPage.SuspendLayout();
-			this.diagnosticsTabPage.SuspendLayout();
+			this.channels1To8TabPage.SuspendLayout();
+			this.channels9To16TabPage.SuspendLayout();
 			this.SuspendLayout();
 
 			this.portGroupBox.Controls.Add(this.portLabel);
 			this.portGroupBox.Controls.Add(this.portComboBox);
 			this.portGroupBox.Controls.Add(this.baudRateLabel);
 			this.portGroupBox.Controls.Add(this.baudRateComboBox);
-			this.portGroupBox.Controls.Add(this.sendButton);
 			this.portGroupBox.Controls.Add(this.connectButton);
+			this.portGroupBox.Controls.Add(this.exitButton);
 			this.portGroupBox.Location = new Point(12, 12);
 			this.portGroupBox.Size = new Size(836, 56);
 			this.portGroupBox.Text = "串口设置";
@@ -225,863 +225,863 @@ namespace AeroTest
 			this.baudRateComboBox.Location = new Point(260, 20);
 			this.baudRateComboBox.Size = new Size(100, 24);
 
-			this.sendButton.Location = new Point(390, 18);
-			this.sendButton.Size = new Size(80, 27);
-			this.sendButton.Text = "连接";
-			this.sendButton.Click += new System.EventHandler(this.ToggleConnection);
-
-			this.connectButton.Location = new Point(490, 18);
+			this.connectButton.Location = new Point(390, 18);
 			this.connectButton.Size = new Size(80, 27);
-			this.connectButton.Text = "退出";
-			this.connectButton.Click += new System.EventHandler(this.OnExitClicked);
+			this.connectButton.Text = "连接";
+			this.connectButton.Click += new System.EventHandler(this.ToggleConnection);
 
-			this.channelGroupBox.Controls.Add(this.commandLabel);
-			this.channelGroupBox.Controls.Add(this.commandTextBox);
-			this.channelGroupBox.Controls.Add(this.channelLabel1);
-			this.channelGroupBox.Controls.Add(this.channelTextBox4);
-			this.channelGroupBox.Controls.Add(this.channelLabel2);
-			this.channelGroupBox.Controls.Add(this.channelTextBox5);
-			this.channelGroupBox.Controls.Add(this.unitLabel);
-			this.channelGroupBox.Controls.Add(this.channelTextBox3);
-			this.channelGroupBox.Controls.Add(this.enableCheckBox1);
-			this.channelGroupBox.Controls.Add(this.valueLabel);
-			this.channelGroupBox.Controls.Add(this.channelTextBox2);
-			this.channelGroupBox.Controls.Add(this.enableCheckBox2);
-			this.channelGroupBox.Controls.Add(this.statusLabel);
-			this.channelGroupBox.Controls.Add(this.channelTextBox1);
-			this.channelGroupBox.Controls.Add(this.enableCheckBox3);
-			this.channelGroupBox.Controls.Add(this.responseLabel);
-			this.channelGroupBox.Controls.Add(this.responseTextBox);
-			this.channelGroupBox.Controls.Add(this.enableCheckBox4);
-			this.channelGroupBox.Location = new Point(12, 74);
-			this.channelGroupBox.Size = new Size(836, 120);
-			this.channelGroupBox.Text = "状态与输入输出";
+			this.exitButton.Location = new Point(490, 18);
+			this.exitButton.Size = new Size(80, 27);
+			this.exitButton.Text = "退出";
+			this.exitButton.Click += new System.EventHandler(this.OnExitClicked);
 
-			this.commandLabel.Location = new Point(15, 25);
-			this.commandLabel.Size = new Size(65, 20);
-			this.commandLabel.Text = "状态信息";
+			this.ioGroupBox.Controls.Add(this.statusLabel);
+			this.ioGroupBox.Controls.Add(this.statusTextBox);
+			this.ioGroupBox.Controls.Add(this.input1Label);
+			this.ioGroupBox.Controls.Add(this.input1TextBox);
+			this.ioGroupBox.Controls.Add(this.input2Label);
+			this.ioGroupBox.Controls.Add(this.input2TextBox);
+			this.ioGroupBox.Controls.Add(this.relay1Label);
+			this.ioGroupBox.Controls.Add(this.relay1TextBox);
+			this.ioGroupBox.Controls.Add(this.relay1CheckBox);
+			this.ioGroupBox.Controls.Add(this.relay2Label);
+			this.ioGroupBox.Controls.Add(this.relay2TextBox);
+			this.ioGroupBox.Controls.Add(this.relay2CheckBox);
+			this.ioGroupBox.Controls.Add(this.relay3Label);
+			this.ioGroupBox.Controls.Add(this.relay3TextBox);
+			this.ioGroupBox.Controls.Add(this.relay3CheckBox);
+			this.ioGroupBox.Controls.Add(this.relay4Label);
+			this.ioGroupBox.Controls.Add(this.relay4TextBox);
+			this.ioGroupBox.Controls.Add(this.relay4CheckBox);
+			this.ioGroupBox.Location = new Point(12, 74);
+			this.ioGroupBox.Size = new Size(836, 120);
+			this.ioGroupBox.Text = "状态与输入输出";
 
-			this.commandTextBox.Location = new Point(85, 22);
-			this.commandTextBox.Size = new Size(300, 23);
+			this.statusLabel.Location = new Point(15, 25);
+			this.statusLabel.Size = new Size(65, 20);
+			this.statusLabel.Text = "状态信息";
 
-			this.channelLabel1.Location = new Point(420, 25);
-			this.channelLabel1.Size = new Size(45, 20);
-			this.channelLabel1.Text = "输入1";
+			this.statusTextBox.Location = new Point(85, 22);
+			this.statusTextBox.Size = new Size(300, 23);
 
-			this.channelTextBox4.Location = new Point(470, 22);
-			this.channelTextBox4.Size = new Size(60, 23);
+			this.input1Label.Location = new Point(420, 25);
+			this.input1Label.Size = new Size(45, 20);
+			this.input1Label.Text = "输入1";
 
-			this.channelLabel2.Location = new Point(560, 25);
-			this.channelLabel2.Size = new Size(45, 20);
-			this.channelLabel2.Text = "输入2";
+			this.input1TextBox.Location = new Point(470, 22);
+			this.input1TextBox.Size = new Size(60, 23);
 
-			this.channelTextBox5.Location = new Point(610, 22);
-			this.channelTextBox5.Size = new Size(60, 23);
+			this.input2Label.Location = new Point(560, 25);
+			this.input2Label.Size = new Size(45, 20);
+			this.input2Label.Text = "输入2";
 
-			this.unitLabel.Location = new Point(15, 58);
-			this.unitLabel.Size = new Size(55, 20);
-			this.unitLabel.Text = "继电器1";
+			this.input2TextBox.Location = new Point(610, 22);
+			this.input2TextBox.Size = new Size(60, 23);
 
-			this.channelTextBox3.Location = new Point(75, 55);
-			this.channelTextBox3.Size = new Size(60, 23);
+			this.relay1Label.Location = new Point(15, 58);
+			this.relay1Label.Size = new Size(55, 20);
+			this.relay1Label.Text = "继电器1";
 
-			this.enableCheckBox1.Location = new Point(75, 86);
-			this.enableCheckBox1.Size = new Size(80, 24);
-			this.enableCheckBox1.Text = "开启";
+			this.relay1TextBox.Location = new Point(75, 55);
+			this.relay1TextBox.Size = new Size(60, 23);
 
-			this.valueLabel.Location = new Point(185, 58);
-			this.valueLabel.Size = new Size(55, 20);
-			this.valueLabel.Text = "继电器2";
+			this.relay1CheckBox.Location = new Point(75, 86);
+			this.relay1CheckBox.Size = new Size(80, 24);
+			this.relay1CheckBox.Text = "开启";
 
-			this.channelTextBox2.Location = new Point(245, 55);
-			this.channelTextBox2.Size = new Size(60, 23);
+			this.relay2Label.Location = new Point(185, 58);
+			this.relay2Label.Size = new Size(55, 20);
+			this.relay2Label.Text = "继电器2";
 
-			this.enableCheckBox2.Location = new Point(245, 86);
-			this.enableCheckBox2.Size = new Size(80, 24);
-			this.enableCheckBox2.Text = "开启";
+			this.relay2TextBox.Location = new Point(245, 55);
+			this.relay2TextBox.Size = new Size(60, 23);
 
-			this.statusLabel.Location = new Point(355, 58);
-			this.statusLabel.Size = new Size(55, 20);
-			this.statusLabel.Text = "继电器3";
+			this.relay2CheckBox.Location = new Point(245, 86);
+			this.relay2CheckBox.Size = new Size(80, 24);
+			this.relay2CheckBox.Text = "开启";
 
-			this.channelTextBox1.Location = new Point(415, 55);
-			this.channelTextBox1.Size = new Size(60, 23);
+			this.relay3Label.Location = new Point(355, 58);
+			this.relay3Label.Size = new Size(55, 20);
+			this.relay3Label.Text = "继电器3";
 
-			this.enableCheckBox3.Location = new Point(415, 86);
-			this.enableCheckBox3.Size = new Size(80, 24);
-			this.enableCheckBox3.Text = "开启";
+			this.relay3TextBox.Location = new Point(415, 55);
+			this.relay3TextBox.Size = new Size(60, 23);
 
-			this.responseLabel.Location = new Point(525, 58);
-			this.responseLabel.Size = new Size(55, 20);
-			this.responseLabel.Text = "继电器4";
+			this.relay3CheckBox.Location = new Point(415, 86);
+			this.relay3CheckBox.Size = new Size(80, 24);
+			this.relay3CheckBox.Text = "开启";
 
-			this.responseTextBox.Location = new Point(585, 55);
-			this.responseTextBox.Size = new Size(60, 23);
+			this.relay4Label.Location = new Point(525, 58);
+			this.relay4Label.Size = new Size(55, 20);
+			this.relay4Label.Text = "继电器4";
 
-			this.enableCheckBox4.Location = new Point(585, 86);
-			this.enableCheckBox4.Size = new Size(80, 24);
-			this.enableCheckBox4.Text = "开启";
+			this.relay4TextBox.Location = new Point(585, 55);
+			this.relay4TextBox.Size = new Size(60, 23);
 
-			this.mainTabControl.Controls.Add(this.configTabPage);
-			this.mainTabControl.Controls.Add(this.diagnosticsTabPage);
+			this.relay4CheckBox.Location = new Point(585, 86);
+			this.relay4CheckBox.Size = new Size(80, 24);
+			this.relay4CheckBox.Text = "开启";
+
+			this.mainTabControl.Controls.Add(this.channels1To8TabPage);
+			this.mainTabControl.Controls.Add(this.channels9To16TabPage);
 			this.mainTabControl.Location = new Point(12, 200);
 			this.mainTabControl.Size = new Size(836, 388);
 
-			this.configTabPage.Controls.Add(this.calibrateLabel3);
-			this.configTabPage.Controls.Add(this.calibrateLabel4);
-			this.configTabPage.Controls.Add(this.calibrateLabel5);
-			this.configTabPage.Controls.Add(this.measureLabel1);
-			this.configTabPage.Controls.Add(this.measureLabel2);
-			this.configTabPage.Controls.Add(this.configLabel);
-			this.configTabPage.Controls.Add(this.configTextBox2);
-			this.configTabPage.Controls.Add(this.configTextBox10);
-			this.configTabPage.Controls.Add(this.measureTextBox4);
-			this.configTabPage.Controls.Add(this.calibrateTextBox3);
-			this.configTabPage.Controls.Add(this.calibrateTextBox10);
-			this.configTabPage.Controls.Add(this.calibrateButton);
-			this.configTabPage.Controls.Add(this.calibrateStartButton);
-			this.configTabPage.Controls.Add(this.calibrateStopButton);
-			this.configTabPage.Controls.Add(this.configStatusLabel);
-			this.configTabPage.Controls.Add(this.configTextBox4);
-			this.configTabPage.Controls.Add(this.configTextBox12);
-			this.configTabPage.Controls.Add(this.measureTextBox6);
-			this.configTabPage.Controls.Add(this.calibrateTextBox5);
-			this.configTabPage.Controls.Add(this.calibrateTextBox11);
-			this.configTabPage.Controls.Add(this.calibrateSaveButton);
-			this.configTabPage.Controls.Add(this.calibrateResetButton);
-			this.configTabPage.Controls.Add(this.calibrateApplyButton);
-			this.configTabPage.Controls.Add(this.configUnitLabel);
-			this.configTabPage.Controls.Add(this.configTextBox7);
-			this.configTabPage.Controls.Add(this.configTextBox13);
-			this.configTabPage.Controls.Add(this.measureTextBox8);
-			this.configTabPage.Controls.Add(this.calibrateTextBox7);
-			this.configTabPage.Controls.Add(this.calibrateTextBox13);
-			this.configTabPage.Controls.Add(this.configApplyButton);
-			this.configTabPage.Controls.Add(this.configSaveButton);
-			this.configTabPage.Controls.Add(this.configLoadButton);
-			this.configTabPage.Controls.Add(this.configRangeLabel);
-			this.configTabPage.Controls.Add(this.configTextBox9);
-			this.configTabPage.Controls.Add(this.calibrateTextBox1);
-			this.configTabPage.Controls.Add(this.measureTextBox9);
-			this.configTabPage.Controls.Add(this.calibrateTextBox9);
-			this.configTabPage.Controls.Add(this.calibrateTextBox14);
-			this.configTabPage.Controls.Add(this.configResetButton);
-			this.configTabPage.Controls.Add(this.configRefreshButton);
-			this.configTabPage.Controls.Add(this.measureButton1);
-			this.configTabPage.Controls.Add(this.configNoteLabel1);
-			this.configTabPage.Controls.Add(this.measureTextBox7);
-			this.configTabPage.Controls.Add(this.measureTextBox5);
-			this.configTabPage.Controls.Add(this.measureTextBox1);
-			this.configTabPage.Controls.Add(this.measureTextBox3);
-			this.configTabPage.Controls.Add(this.measureTextBox2);
-			this.configTabPage.Controls.Add(this.measureButton2);
-			this.configTabPage.Controls.Add(this.measureButton3);
-			this.configTabPage.Controls.Add(this.measureButton4);
-			this.configTabPage.Controls.Add(this.configNoteLabel2);
-			this.configTabPage.Controls.Add(this.calibrateTextBox18);
-			this.configTabPage.Controls.Add(this.calibrateTextBox17);
-			this.configTabPage.Controls.Add(this.calibrateTextBox12);
-			this.configTabPage.Controls.Add(this.calibrateTextBox16);
-			this.configTabPage.Controls.Add(this.calibrateTextBox15);
-			this.configTabPage.Controls.Add(this.measureButton5);
-			this.configTabPage.Controls.Add(this.measureButton6);
-			this.configTabPage.Controls.Add(this.measureButton7);
-			this.configTabPage.Controls.Add(this.calibrateLabel1);
-			this.configTabPage.Controls.Add(this.calibrateTextBox8);
-			this.configTabPage.Controls.Add(this.calibrateTextBox6);
-			this.configTabPage.Controls.Add(this.configTextBox11);
-			this.configTabPage.Controls.Add(this.calibrateTextBox4);
-			this.configTabPage.Controls.Add(this.calibrateTextBox2);
-			this.configTabPage.Controls.Add(this.measureButton8);
-			this.configTabPage.Controls.Add(this.measureButton9);
-			this.configTabPage.Controls.Add(this.measureButton10);
-			this.configTabPage.Controls.Add(this.calibrateLabel2);
-			this.configTabPage.Controls.Add(this.configTextBox8);
-			this.configTabPage.Controls.Add(this.configTextBox6);
-			this.configTabPage.Controls.Add(this.configTextBox1);
-			this.configTabPage.Controls.Add(this.baseTextBox);
-			this.configTabPage.Controls.Add(this.configTextBox3);
-			this.configTabPage.Controls.Add(this.measureButton11);
-			this.configTabPage.Controls.Add(this.measureButton12);
-			this.configTabPage.Controls.Add(this.measureButton13);
-			this.configTabPage.Text = "通道1-8";
-
-			this.calibrateLabel3.Location = new Point(90, 12);
-			this.calibrateLabel3.Size = new Size(90, 20);
-			this.calibrateLabel3.Text = "原始值";
-
-			this.calibrateLabel4.Location = new Point(190, 12);
-			this.calibrateLabel4.Size = new Size(90, 20);
-			this.calibrateLabel4.Text = "标定值";
-
-			this.calibrateLabel5.Location = new Point(290, 12);
-			this.calibrateLabel5.Size = new Size(90, 20);
-			this.calibrateLabel5.Text = "量程";
-
-			this.measureLabel1.Location = new Point(390, 12);
-			this.measureLabel1.Size = new Size(90, 20);
-			this.measureLabel1.Text = "起点值";
-
-			this.measureLabel2.Location = new Point(560, 12);
-			this.measureLabel2.Size = new Size(90, 20);
-			this.measureLabel2.Text = "终点值";
-
-			this.configLabel.Location = new Point(15, 43);
-			this.configLabel.Size = new Size(65, 20);
-			this.configLabel.Text = "通道1";
+			this.channels1To8TabPage.Controls.Add(this.rawHeaderLabel1);
+			this.channels1To8TabPage.Controls.Add(this.calibratedHeaderLabel1);
+			this.channels1To8TabPage.Controls.Add(this.rangeHeaderLabel1);
+			this.channels1To8TabPage.Controls.Add(this.startValueHeaderLabel1);
+			this.channels1To8TabPage.Controls.Add(this.endValueHeaderLabel1);
+			this.channels1To8TabPage.Controls.Add(this.channelLabel1);
+			this.channels1To8TabPage.Controls.Add(this.rawTextBox1);
+			this.channels1To8TabPage.Controls.Add(this.calibratedTextBox1);
+			this.channels1To8TabPage.Controls.Add(this.rangeTextBox1);
+			this.channels1To8TabPage.Controls.Add(this.startValueTextBox1);
+			this.channels1To8TabPage.Controls.Add(this.endValueTextBox1);
+			this.channels1To8TabPage.Controls.Add(this.startButton1);
+			this.channels1To8TabPage.Controls.Add(this.computeButton1);
+			this.channels1To8TabPage.Controls.Add(this.resetButton1);
+			this.channels1To8TabPage.Controls.Add(this.channelLabel2);
+			this.channels1To8TabPage.Controls.Add(this.rawTextBox2);
+			this.channels1To8TabPage.Controls.Add(this.calibratedTextBox2);
+			this.channels1To8TabPage.Controls.Add(this.rangeTextBox2);
+			this.channels1To8TabPage.Controls.Add(this.startValueTextBox2);
+			this.channels1To8TabPage.Controls.Add(this.endValueTextBox2);
+			this.channels1To8TabPage.Controls.Add(this.startButton2);
+			this.channels1To8TabPage.Controls.Add(this.computeButton2);
+			this.channels1To8TabPage.Controls.Add(this.resetButton2);
+			this.channels1To8TabPage.Controls.Add(this.channelLabel3);
+			this.channels1To8TabPage.Controls.Add(this.rawTextBox3);
+			this.channels1To8TabPage.Controls.Add(this.calibratedTextBox3);
+			this.channels1To8TabPage.Controls.Add(this.rangeTextBox3);
+			this.channels1To8TabPage.Controls.Add(this.startValueTextBox3);
+			this.channels1To8TabPage.Controls.Add(this.endValueTextBox3);
+			this.channels1To8TabPage.Controls.Add(this.startButton3);
+			this.channels1To8TabPage.Controls.Add(this.computeButton3);
+			this.channels1To8TabPage.Controls.Add(this.resetButton3);
+			this.channels1To8TabPage.Controls.Add(this.channelLabel4);
+			this.channels1To8TabPage.Controls.Add(this.rawTextBox4);
+			this.channels1To8TabPage.Controls.Add(this.calibratedTextBox4);
+			this.channels1To8TabPage.Controls.Add(this.rangeTextBox4);
+			this.channels1To8TabPage.Controls.Add(this.startValueTextBox4);
+			this.channels1To8TabPage.Controls.Add(this.endValueTextBox4);
+			this.channels1To8TabPage.Controls.Add(this.startButton4);
+			this.channels1To8TabPage.Controls.Add(this.computeButton4);
+			this.channels1To8TabPage.Controls.Add(this.resetButton4);
+			this.channels1To8TabPage.Controls.Add(this.channelLabel5);
+			this.channels1To8TabPage.Controls.Add(this.rawTextBox5);
+			this.channels1To8TabPage.Controls.Add(this.calibratedTextBox5);
+			this.channels1To8TabPage.Controls.Add(this.rangeTextBox5);
+			this.channels1To8TabPage.Controls.Add(this.startValueTextBox5);
+			this.channels1To8TabPage.Controls.Add(this.endValueTextBox5);
+			this.channels1To8TabPage.Controls.Add(this.startButton5);
+			this.channels1To8TabPage.Controls.Add(this.computeButton5);
+			this.channels1To8TabPage.Controls.Add(this.resetButton5);
+			this.channels1To8TabPage.Controls.Add(this.channelLabel6);
+			this.channels1To8TabPage.Controls.Add(this.rawTextBox6);
+			this.channels1To8TabPage.Controls.Add(this.calibratedTextBox6);
+			this.channels1To8TabPage.Controls.Add(this.rangeTextBox6);
+			this.channels1To8TabPage.Controls.Add(this.startValueTextBox6);
+			this.channels1To8TabPage.Controls.Add(this.endValueTextBox6);
+			this.channels1To8TabPage.Controls.Add(this.startButton6);
+			this.channels1To8TabPage.Controls.Add(this.computeButton6);
+			this.channels1To8TabPage.Controls.Add(this.resetButton6);
+			this.channels1To8TabPage.Controls.Add(this.channelLabel7);
+			this.channels1To8TabPage.Controls.Add(this.rawTextBox7);
+			this.channels1To8TabPage.Controls.Add(this.calibratedTextBox7);
+			this.channels1To8TabPage.Controls.Add(this.rangeTextBox7);
+			this.channels1To8TabPage.Controls.Add(this.startValueTextBox7);
+			this.channels1To8TabPage.Controls.Add(this.endValueTextBox7);
+			this.channels1To8TabPage.Controls.Add(this.startButton7);
+			this.channels1To8TabPage.Controls.Add(this.computeButton7);
+			this.channels1To8TabPage.Controls.Add(this.resetButton7);
+			this.channels1To8TabPage.Controls.Add(this.channelLabel8);
+			this.channels1To8TabPage.Controls.Add(this.rawTextBox8);
+			this.channels1To8TabPage.Controls.Add(this.calibratedTextBox8);
+			this.channels1To8TabPage.Controls.Add(this.rangeTextBox8);
+			this.channels1To8TabPage.Controls.Add(this.startValueTextBox8);
+			this.channels1To8TabPage.Controls.Add(this.endValueTextBox8);
+			this.channels1To8TabPage.Controls.Add(this.startButton8);
+			this.channels1To8TabPage.Controls.Add(this.computeButton8);
+			this.channels1To8TabPage.Controls.Add(this.resetButton8);
+			this.channels1To8TabPage.Text = "通道1-8";
+
+			this.rawHeaderLabel1.Location = new Point(90, 12);
+			this.rawHeaderLabel1.Size = new Size(90, 20);
+			this.rawHeaderLabel1.Text = "原始值";
+
+			this.calibratedHeaderLabel1.Location = new Point(190, 12);
+			this.calibratedHeaderLabel1.Size = new Size(90, 20);
+			this.calibratedHeaderLabel1.Text = "标定值";
+
+			this.rangeHeaderLabel1.Location = new Point(290, 12);
+			this.rangeHeaderLabel1.Size = new Size(90, 20);
+			this.rangeHeaderLabel1.Text = "量程";
+
+			this.startValueHeaderLabel1.Location = new Point(390, 12);
+			this.startValueHeaderLabel1.Size = new Size(90, 20);
+			this.startValueHeaderLabel1.Text = "起点值";
+
+			this.endValueHeaderLabel1.Location = new Point(560, 12);
+			this.endValueHeaderLabel1.Size = new Size(90, 20);
+			this.endValueHeaderLabel1.Text = "终点值";
+
+			this.channelLabel1.Location = new Point(15, 43);
+			this.channelLabel1.Size = new Size(65, 20);
+			this.channelLabel1.Text = "通道1";
 
-			this.configTextBox2.Location = new Point(90, 40);
-			this.configTextBox2.Size = new Size(90, 23);
+			this.rawTextBox1.Location = new Point(90, 40);
+			this.rawTextBox1.Size = new Size(90, 23);
 
-			this.configTextBox10.Location = new Point(190, 40);
-			this.configTextBox10.Size = new Size(90, 23);
+			this.calibratedTextBox1.Location = new Point(190, 40);
+			this.calibratedTextBox1.Size = new Size(90, 23);
 
-			this.measureTextBox4.Location = new Point(290, 40);
-			this.measureTextBox4.Size = new Size(90, 23);
+			this.rangeTextBox1.Location = new Point(290, 40);
+			this.rangeTextBox1.Size = new Size(90, 23);
 
-			this.calibrateTextBox3.Location = new Point(390, 40);
-			this.calibrateTextBox3.Size = new Size(90, 23);
+			this.startValueTextBox1.Location = new Point(390, 40);
+			this.startValueTextBox1.Size = new Size(90, 23);
 
-			this.calibrateTextBox10.Location = new Point(560, 40);
-			this.calibrateTextBox10.Size = new Size(90, 23);
+			this.endValueTextBox1.Location = new Point(560, 40);
+			this.endValueTextBox1.Size = new Size(90, 23);
 
-			this.calibrateButton.Location = new Point(490, 39);
-			this.calibrateButton.Size = new Size(60, 25);
-			this.calibrateButton.Text = "起点";
-			this.calibrateButton.Click += new System.EventHandler(this.SetStartValueOne);
+			this.startButton1.Location = new Point(490, 39);
+			this.startButton1.Size = new Size(60, 25);
+			this.startButton1.Text = "起点";
+			this.startButton1.Click += new System.EventHandler(this.SetStartValueOne);
 
-			this.calibrateStartButton.Location = new Point(660, 39);
-			this.calibrateStartButton.Size = new Size(60, 25);
-			this.calibrateStartButton.Text = "计算";
-			this.calibrateStartButton.Click += new System.EventHandler(this.ComputeSlopeOne);
+			this.computeButton1.Location = new Point(660, 39);
+			this.computeButton1.Size = new Size(60, 25);
+			this.computeButton1.Text = "计算";
+			this.computeButton1.Click += new System.EventHandler(this.ComputeSlopeOne);
 
-			this.calibrateStopButton.Location = new Point(730, 39);
-			this.calibrateStopButton.Size = new Size(60, 25);
-			this.calibrateStopButton.Text = "清零";
-			this.calibrateStopButton.Click += new System.EventHandler(this.CopyPairOne);
+			this.resetButton1.Location = new Point(730, 39);
+			this.resetButton1.Size = new Size(60, 25);
+			this.resetButton1.Text = "清零";
+			this.resetButton1.Click += new System.EventHandler(this.CopyPairOne);
 
-			this.configStatusLabel.Location = new Point(15, 83);
-			this.configStatusLabel.Size = new Size(65, 20);
-			this.configStatusLabel.Text = "通道2";
+			this.channelLabel2.Location = new Point(15, 83);
+			this.channelLabel2.Size = new Size(65, 20);
+			this.channelLabel2.Text = "通道2";
 
-			this.configTextBox4.Location = new Point(90, 80);
-			this.configTextBox4.Size = new Size(90, 23);
+			this.rawTextBox2.Location = new Point(90, 80);
+			this.rawTextBox2.Size = new Size(90, 23);
 
-			this.configTextBox12.Location = new Point(190, 80);
-			this.configTextBox12.Size = new Size(90, 23);
+			this.calibratedTextBox2.Location = new Point(190, 80);
+			this.calibratedTextBox2.Size = new Size(90, 23);
 
-			this.measureTextBox6.Location = new Point(290, 80);
-			this.measureTextBox6.Size = new Size(90, 23);
+			this.rangeTextBox2.Location = new Point(290, 80);
+			this.rangeTextBox2.Size = new Size(90, 23);
 
-			this.calibrateTextBox5.Location = new Point(390, 80);
-			this.calibrateTextBox5.Size = new Size(90, 23);
+			this.startValueTextBox2.Location = new Point(390, 80);
+			this.startValueTextBox2.Size = new Size(90, 23);
 
-			this.calibrateTextBox11.Location = new Point(560, 80);
-			this.calibrateTextBox11.Size = new Size(90, 23);
+			this.endValueTextBox2.Location = new Point(560, 80);
+			this.endValueTextBox2.Size = new Size(90, 23);
 
-			this.calibrateSaveButton.Location = new Point(490, 79);
-			this.calibrateSaveButton.Size = new Size(60, 25);
-			this.calibrateSaveButton.Text = "起点";
-			this.calibrateSaveButton.Click += new System.EventHandler(this.SetStartValueTwo);
+			this.startButton2.Location = new Point(490, 79);
+			this.startButton2.Size = new Size(60, 25);
+			this.startButton2.Text = "起点";
+			this.startButton2.Click += new System.EventHandler(this.SetStartValueTwo);
 
-			this.calibrateResetButton.Location = new Point(660, 79);
-			this.calibrateResetButton.Size = new Size(60, 25);
-			this.calibrateResetButton.Text = "计算";
-			this.calibrateResetButton.Click += new System.EventHandler(this.ComputeSlopeTwo);
+			this.computeButton2.Location = new Point(660, 79);
+			this.computeButton2.Size = new Size(60, 25);
+			this.computeButton2.Text = "计算";
+			this.computeButton2.Click += new System.EventHandler(this.ComputeSlopeTwo);
 
-			this.calibrateApplyButton.Location = new Point(730, 79);
-			this.calibrateApplyButton.Size = new Size(60, 25);
-			this.calibrateApplyButton.Text = "清零";
-			this.calibrateApplyButton.Click += new System.EventHandler(this.CopyPairTwo);
+			this.resetButton2.Location = new Point(730, 79);
+			this.resetButton2.Size = new Size(60, 25);
+			this.resetButton2.Text = "清零";
+			this.resetButton2.Click += new System.EventHandler(this.CopyPairTwo);
 
-			this.configUnitLabel.Location = new Point(15, 123);
-			this.configUnitLabel.Size = new Size(65, 20);
-			this.configUnitLabel.Text = "通道3";
+			this.channelLabel3.Location = new Point(15, 123);
+			this.channelLabel3.Size = new Size(65, 20);
+			this.channelLabel3.Text = "通道3";
 
-			this.configTextBox7.Location = new Point(90, 120);
-			this.configTextBox7.Size = new Size(90, 23);
+			this.rawTextBox3.Location = new Point(90, 120);
+			this.rawTextBox3.Size = new Size(90, 23);
 
-			this.configTextBox13.Location = new Point(190, 120);
-			this.configTextBox13.Size = new Size(90, 23);
+			this.calibratedTextBox3.Location = new Point(190, 120);
+			this.calibratedTextBox3.Size = new Size(90, 23);
 
-			this.measureTextBox8.Location = new Point(290, 120);
-			this.measureTextBox8.Size = new Size(90, 23);
+			this.rangeTextBox3.Location = new Point(290, 120);
+			this.rangeTextBox3.Size = new Size(90, 23);
 
-			this.calibrateTextBox7.Location = new Point(390, 120);
-			this.calibrateTextBox7.Size = new Size(90, 23);
+			this.startValueTextBox3.Location = new Point(390, 120);
+			this.startValueTextBox3.Size = new Size(90, 23);
 
-			this.calibrateTextBox13.Location = new Point(560, 120);
-			this.calibrateTextBox13.Size = new Size(90, 23);
+			this.endValueTextBox3.Location = new Point(560, 120);
+			this.endValueTextBox3.Size = new Size(90, 23);
 
-			this.configApplyButton.Location = new Point(490, 119);
-			this.configApplyButton.Size = new Size(60, 25);
-			this.configApplyButton.Text = "起点";
-			this.configApplyButton.Click += new System.EventHandler(this.SetStartValueThree);
+			this.startButton3.Location = new Point(490, 119);
+			this.startButton3.Size = new Size(60, 25);
+			this.startButton3.Text = "起点";
+			this.startButton3.Click += new System.EventHandler(this.SetStartValueThree);
 
-			this.configSaveButton.Location = new Point(660, 119);
-			this.configSaveButton.Size = new Size(60, 25);
-			this.configSaveButton.Text = "计算";
-			this.configSaveButton.Click += new System.EventHandler(this.ComputeSlopeThree);
+			this.computeButton3.Location = new Point(660, 119);
+			this.computeButton3.Size = new Size(60, 25);
+			this.computeButton3.Text = "计算";
+			this.computeButton3.Click += new System.EventHandler(this.ComputeSlopeThree);
 
-			this.configLoadButton.Location = new Point(730, 119);
-			this.configLoadButton.Size = new Size(60, 25);
-			this.configLoadButton.Text = "清零";
-			this.configLoadButton.Click += new System.EventHandler(this.CopyPairThree);
+			this.resetButton3.Location = new Point(730, 119);
+			this.resetButton3.Size = new Size(60, 25);
+			this.resetButton3.Text = "清零";
+			this.resetButton3.Click += new System.EventHandler(this.CopyPairThree);
 
-			this.configRangeLabel.Location = new Point(15, 163);
-			this.configRangeLabel.Size = new Size(65, 20);
-			this.configRangeLabel.Text = "通道4";
+			this.channelLabel4.Location = new Point(15, 163);
+			this.channelLabel4.Size = new Size(65, 20);
+			this.channelLabel4.Text = "通道4";
 
-			this.configTextBox9.Location = new Point(90, 160);
-			this.configTextBox9.Size = new Size(90, 23);
+			this.rawTextBox4.Location = new Point(90, 160);
+			this.rawTextBox4.Size = new Size(90, 23);
 
-			this.calibrateTextBox1.Location = new Point(190, 160);
-			this.calibrateTextBox1.Size = new Size(90, 23);
+			this.calibratedTextBox4.Location = new Point(190, 160);
+			this.calibratedTextBox4.Size = new Size(90, 23);
 
-			this.measureTextBox9.Location = new Point(290, 160);
-			this.measureTextBox9.Size = new Size(90, 23);
+			this.rangeTextBox4.Location = new Point(290, 160);
+			this.rangeTextBox4.Size = new Size(90, 23);
 
-			this.calibrateTextBox9.Location = new Point(390, 160);
-			this.calibrateTextBox9.Size = new Size(90, 23);
+			this.startValueTextBox4.Location = new Point(390, 160);
+			this.startValueTextBox4.Size = new Size(90, 23);
 
-			this.calibrateTextBox14.Location = new Point(560, 160);
-			this.calibrateTextBox14.Size = new Size(90, 23);
+			this.endValueTextBox4.Location = new Point(560, 160);
+			this.endValueTextBox4.Size = new Size(90, 23);
 
-			this.configResetButton.Location = new Point(490, 159);
-			this.configResetButton.Size = new Size(60, 25);
-			this.configResetButton.Text = "起点";
-			this.configResetButton.Click += new System.EventHandler(this.SetStartValueFour);
+			this.startButton4.Location = new Point(490, 159);
+			this.startButton4.Size = new Size(60, 25);
+			this.startButton4.Text = "起点";
+			this.startButton4.Click += new System.EventHandler(this.SetStartValueFour);
 
-			this.configRefreshButton.Location = new Point(660, 159);
-			this.configRefreshButton.Size = new Size(60, 25);
-			this.configRefreshButton.Text = "计算";
-			this.configRefreshButton.Click += new System.EventHandler(this.ComputeSlopeFour);
+			this.computeButton4.Location = new Point(660, 159);
+			this.computeButton4.Size = new Size(60, 25);
+			this.computeButton4.Text = "计算";
+			this.computeButton4.Click += new System.EventHandler(this.ComputeSlopeFour);
 
-			this.measureButton1.Location = new Point(730, 159);
-			this.measureButton1.Size = new Size(60, 25);
-			this.measureButton1.Text = "清零";
-			this.measureButton1.Click += new System.EventHandler(this.CopyPairFour);
+			this.resetButton4.Location = new Point(730, 159);
+			this.resetButton4.Size = new Size(60, 25);
+			this.resetButton4.Text = "清零";
+			this.resetButton4.Click += new System.EventHandler(this.CopyPairFour);
 
-			this.configNoteLabel1.Location = new Point(15, 203);
-			this.configNoteLabel1.Size = new Size(65, 20);
-			this.configNoteLabel1.Text = "通道5";
+			this.channelLabel5.Location = new Point(15, 203);
+			this.channelLabel5.Size = new Size(65, 20);
+			this.channelLabel5.Text = "通道5";
 
-			this.measureTextBox7.Location = new Point(90, 200);
-			this.measureTextBox7.Size = new Size(90, 23);
+			this.rawTextBox5.Location = new Point(90, 200);
+			this.rawTextBox5.Size = new Size(90, 23);
 
-			this.measureTextBox5.Location = new Point(190, 200);
-			this.measureTextBox5.Size = new Size(90, 23);
+			this.calibratedTextBox5.Location = new Point(190, 200);
+			this.calibratedTextBox5.Size = new Size(90, 23);
 
-			this.measureTextBox1.Location = new Point(290, 200);
-			this.measureTextBox1.Size = new Size(90, 23);
+			this.rangeTextBox5.Location = new Point(290, 200);
+			this.rangeTextBox5.Size = new Size(90, 23);
 
-			this.measureTextBox3.Location = new Point(390, 200);
-			this.measureTextBox3.Size = new Size(90, 23);
+			this.startValueTextBox5.Location = new Point(390, 200);
+			this.startValueTextBox5.Size = new Size(90, 23);
 
-			this.measureTextBox2.Location = new Point(560, 200);
-			this.measureTextBox2.Size = new Size(90, 23);
+			this.endValueTextBox5.Location = new Point(560, 200);
+			this.endValueTextBox5.Size = new Size(90, 23);
 
-			this.measureButton2.Location = new Point(490, 199);
-			this.measureButton2.Size = new Size(60, 25);
-			this.measureButton2.Text = "起点";
-			this.measureButton2.Click += new System.EventHandler(this.SetStartValueFive);
+			this.startButton5.Location = new Point(490, 199);
+			this.startButton5.Size = new Size(60, 25);
+			this.startButton5.Text = "起点";
+			this.startButton5.Click += new System.EventHandler(this.SetStartValueFive);
 
-			this.measureButton3.Location = new Point(660, 199);
-			this.measureButton3.Size = new Size(60, 25);
-			this.measureButton3.Text = "计算";
-			this.measureButton3.Click += new System.EventHandler(this.ComputeSlopeFive);
+			this.computeButton5.Location = new Point(660, 199);
+			this.computeButton5.Size = new Size(60, 25);
+			this.computeButton5.Text = "计算";
+			this.computeButton5.Click += new System.EventHandler(this.ComputeSlopeFive);
 
-			this.measureButton4.Location = new Point(730, 199);
-			this.measureButton4.Size = new Size(60, 25);
-			this.measureButton4.Text = "清零";
-			this.measureButton4.Click += new System.EventHandler(this.CopyPairFive);
+			this.resetButton5.Location = new Point(730, 199);
+			this.resetButton5.Size = new Size(60, 25);
+			this.resetButton5.Text = "清零";
+			this.resetButton5.Click += new System.EventHandler(this.CopyPairFive);
 
-			this.configNoteLabel2.Location = new Point(15, 243);
-			this.configNoteLabel2.Size = new Size(65, 20);
-			this.configNoteLabel2.Text = "通道6";
+			this.channelLabel6.Location = new Point(15, 243);
+			this.channelLabel6.Size = new Size(65, 20);
+			this.channelLabel6.Text = "通道6";
 
-			this.calibrateTextBox18.Location = new Point(90, 240);
-			this.calibrateTextBox18.Size = new Size(90, 23);
+			this.rawTextBox6.Location = new Point(90, 240);
+			this.rawTextBox6.Size = new Size(90, 23);
 
-			this.calibrateTextBox17.Location = new Point(190, 240);
-			this.calibrateTextBox17.Size = new Size(90, 23);
+			this.calibratedTextBox6.Location = new Point(190, 240);
+			this.calibratedTextBox6.Size = new Size(90, 23);
 
-			this.calibrateTextBox12.Location = new Point(290, 240);
-			this.calibrateTextBox12.Size = new Size(90, 23);
+			this.rangeTextBox6.Location = new Point(290, 240);
+			this.rangeTextBox6.Size = new Size(90, 23);
 
-			this.calibrateTextBox16.Location = new Point(390, 240);
-			this.calibrateTextBox16.Size = new Size(90, 23);
+			this.startValueTextBox6.Location = new Point(390, 240);
+			this.startValueTextBox6.Size = new Size(90, 23);
 
-			this.calibrateTextBox15.Location = new Point(560, 240);
-			this.calibrateTextBox15.Size = new Size(90, 23);
+			this.endValueTextBox6.Location = new Point(560, 240);
+			this.endValueTextBox6.Size = new Size(90, 23);
 
-			this.measureButton5.Location = new Point(490, 239);
-			this.measureButton5.Size = new Size(60, 25);
-			this.measureButton5.Text = "起点";
-			this.measureButton5.Click += new System.EventHandler(this.SetStartValueSix);
-
-			this.measureButton6.Location = new Point(660, 239);
-			this.measureButton6.Size = new Size(60, 25);
-			this.measureButton6.Text = "计算";
-			this.measureButton6.Click += new System.EventHandler(this.ComputeSlopeSix);
-
-			this.measureButton7.Location = new Point(730, 239);
-			this.measureButton7.Size = new Size(60, 25);
-			this.measureButton7.Text = "清零";
-			this.measureButton7.Click += new System.EventHandler(this.CopyPairSix);
-
-			this.calibrateLabel1.Location = new Point(15, 283);
-			this.calibrateLabel1.Size = new Size(65, 20);
-			this.calibrateLabel1.Text = "通道7";
-
-			this.calibrateTextBox8.Location = new Point(90, 280);
-			this.calibrateTextBox8.Size = new Size(90, 23);
-
-			this.calibrateTextBox6.Location = new Point(190, 280);
-			this.calibrateTextBox6.Size = new Size(90, 23);
-
-			this.configTextBox11.Location = new Point(290, 280);
-			this.configTextBox11.Size = new Size(90, 23);
-
-			this.calibrateTextBox4.Location = new Point(390, 280);
-			this.calibrateTextBox4.Size = new Size(90, 23);
-
-			this.calibrateTextBox2.Location = new Point(560, 280);
-			this.calibrateTextBox2.Size = new Size(90, 23);
-
-			this.measureButton8.Location = new Point(490, 279);
-			this.measureButton8.Size = new Size(60, 25);
-			this.measureButton8.Text = "起点";
-			this.measureButton8.Click += new System.EventHandler(this.SetStartValueSeven);
-
-			this.measureButton9.Location = new Point(660, 279);
-			this.measureButton9.Size = new Size(60, 25);
-			this.measureButton9.Text = "计算";
-			this.measureButton9.Click += new System.EventHandler(this.ComputeSlopeSeven);
-
-			this.measureButton10.Location = new Point(730, 279);
-			this.measureButton10.Size = new Size(60, 25);
-			this.measureButton10.Text = "清零";
-			this.measureButton10.Click += new System.EventHandler(this.LoadPresetOne);
-
-			this.calibrateLabel2.Location = new Point(15, 323);
-			this.calibrateLabel2.Size = new Size(65, 20);
-			this.calibrateLabel2.Text = "通道8";
-
-			this.configTextBox8.Location = new Point(90, 320);
-			this.configTextBox8.Size = new Size(90, 23);
-
-			this.configTextBox6.Location = new Point(190, 320);
-			this.configTextBox6.Size = new Size(90, 23);
-
-			this.configTextBox1.Location = new Point(290, 320);
-			this.configTextBox1.Size = new Size(90, 23);
-
-			this.baseTextBox.Location = new Point(390, 320);
-			this.baseTextBox.Size = new Size(90, 23);
-
-			this.configTextBox3.Location = new Point(560, 320);
-			this.configTextBox3.Size = new Size(90, 23);
-
-			this.measureButton11.Location = new Point(490, 319);
-			this.measureButton11.Size = new Size(60, 25);
-			this.measureButton11.Text = "起点";
-			this.measureButton11.Click += new System.EventHandler(this.CaptureBaseReading);
-
-			this.measureButton12.Location = new Point(660, 319);
-			this.measureButton12.Size = new Size(60, 25);
-			this.measureButton12.Text = "计算";
-			this.measureButton12.Click += new System.EventHandler(this.ComputeSlopeFromValue);
-
-			this.measureButton13.Location = new Point(730, 319);
-			this.measureButton13.Size = new Size(60, 25);
-			this.measureButton13.Text = "清零";
-			this.measureButton13.Click += new System.EventHandler(this.LoadPresetTwo);
-
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel9);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel10);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel11);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel12);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel13);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel1);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox2);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox10);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox35);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox16);
-			this.diagnosticsTabPage.Controls.Add(this.calibrationTextBox);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton1);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton2);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton3);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel2);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox4);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox12);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox37);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox3);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox5);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton4);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton5);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton6);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel3);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox7);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox13);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox39);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox15);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox17);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton7);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton8);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton9);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel4);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox9);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox14);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox40);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox18);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox20);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton10);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton11);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton12);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel5);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox38);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox36);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox32);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox22);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox24);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton13);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton14);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton15);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel6);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox31);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox30);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox25);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox26);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox27);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton16);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton17);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton18);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel7);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox21);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox19);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox11);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox28);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox29);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton19);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton20);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton21);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsLabel8);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox8);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox6);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox1);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox33);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsTextBox34);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton22);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton23);
-			this.diagnosticsTabPage.Controls.Add(this.diagnosticsButton24);
-			this.diagnosticsTabPage.Text = "通道9-16";
-
-			this.diagnosticsLabel9.Location = new Point(90, 12);
-			this.diagnosticsLabel9.Size = new Size(90, 20);
-			this.diagnosticsLabel9.Text = "原始值";
-
-			this.diagnosticsLabel10.Location = new Point(190, 12);
-			this.diagnosticsLabel10.Size = new Size(90, 20);
-			this.diagnosticsLabel10.Text = "标定值";
-
-			this.diagnosticsLabel11.Location = new Point(290, 12);
-			this.diagnosticsLabel11.Size = new Size(90, 20);
-			this.diagnosticsLabel11.Text = "量程";
-
-			this.diagnosticsLabel12.Location = new Point(390, 12);
-			this.diagnosticsLabel12.Size = new Size(90, 20);
-			this.diagnosticsLabel12.Text = "起点值";
-
-			this.diagnosticsLabel13.Location = new Point(560, 12);
-			this.diagnosticsLabel13.Size = new Size(90, 20);
-			this.diagnosticsLabel13.Text = "终点值";
-
-			this.diagnosticsLabel1.Location = new Point(15, 43);
-			this.diagnosticsLabel1.Size = new Size(65, 20);
-			this.diagnosticsLabel1.Text = "通道9";
-
-			this.diagnosticsTextBox2.Location = new Point(90, 40);
-			this.diagnosticsTextBox2.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox10.Location = new Point(190, 40);
-			this.diagnosticsTextBox10.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox35.Location = new Point(290, 40);
-			this.diagnosticsTextBox35.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox16.Location = new Point(390, 40);
-			this.diagnosticsTextBox16.Size = new Size(90, 23);
-
-			this.calibrationTextBox.Location = new Point(560, 40);
-			this.calibrationTextBox.Size = new Size(90, 23);
-
-			this.diagnosticsButton1.Location = new Point(490, 39);
-			this.diagnosticsButton1.Size = new Size(60, 25);
-			this.diagnosticsButton1.Text = "起点";
-			this.diagnosticsButton1.Click += new System.EventHandler(this.CaptureBaseOffset);
-
-			this.diagnosticsButton2.Location = new Point(660, 39);
-			this.diagnosticsButton2.Size = new Size(60, 25);
-			this.diagnosticsButton2.Text = "计算";
-			this.diagnosticsButton2.Click += new System.EventHandler(this.ComputeSlopeFromCalibration);
-
-			this.diagnosticsButton3.Location = new Point(730, 39);
-			this.diagnosticsButton3.Size = new Size(60, 25);
-			this.diagnosticsButton3.Text = "清零";
-			this.diagnosticsButton3.Click += new System.EventHandler(this.LoadPresetThree);
-
-			this.diagnosticsLabel2.Location = new Point(15, 83);
-			this.diagnosticsLabel2.Size = new Size(65, 20);
-			this.diagnosticsLabel2.Text = "通道10";
-
-			this.diagnosticsTextBox4.Location = new Point(90, 80);
-			this.diagnosticsTextBox4.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox12.Location = new Point(190, 80);
-			this.diagnosticsTextBox12.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox37.Location = new Point(290, 80);
-			this.diagnosticsTextBox37.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox3.Location = new Point(390, 80);
-			this.diagnosticsTextBox3.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox5.Location = new Point(560, 80);
-			this.diagnosticsTextBox5.Size = new Size(90, 23);
-
-			this.diagnosticsButton4.Location = new Point(490, 79);
-			this.diagnosticsButton4.Size = new Size(60, 25);
-			this.diagnosticsButton4.Text = "起点";
-			this.diagnosticsButton4.Click += new System.EventHandler(this.SetStartValueTen);
-
-			this.diagnosticsButton5.Location = new Point(660, 79);
-			this.diagnosticsButton5.Size = new Size(60, 25);
-			this.diagnosticsButton5.Text = "计算";
-			this.diagnosticsButton5.Click += new System.EventHandler(this.ComputeSlopeTen);
-
-			this.diagnosticsButton6.Location = new Point(730, 79);
-			this.diagnosticsButton6.Size = new Size(60, 25);
-			this.diagnosticsButton6.Text = "清零";
-			this.diagnosticsButton6.Click += new System.EventHandler(this.CopyPairTen);
-
-			this.diagnosticsLabel3.Location = new Point(15, 123);
-			this.diagnosticsLabel3.Size = new Size(65, 20);
-			this.diagnosticsLabel3.Text = "通道11";
-
-			this.diagnosticsTextBox7.Location = new Point(90, 120);
-			this.diagnosticsTextBox7.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox13.Location = new Point(190, 120);
-			this.diagnosticsTextBox13.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox39.Location = new Point(290, 120);
-			this.diagnosticsTextBox39.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox15.Location = new Point(390, 120);
-			this.diagnosticsTextBox15.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox17.Location = new Point(560, 120);
-			this.diagnosticsTextBox17.Size = new Size(90, 23);
-
-			this.diagnosticsButton7.Location = new Point(490, 119);
-			this.diagnosticsButton7.Size = new Size(60, 25);
-			this.diagnosticsButton7.Text = "起点";
-			this.diagnosticsButton7.Click += new System.EventHandler(this.SetStartValueEleven);
-
-			this.diagnosticsButton8.Location = new Point(660, 119);
-			this.diagnosticsButton8.Size = new Size(60, 25);
-			this.diagnosticsButton8.Text = "计算";
-			this.diagnosticsButton8.Click += new System.EventHandler(this.ComputeSlopeEleven);
-
-			this.diagnosticsButton9.Location = new Point(730, 119);
-			this.diagnosticsButton9.Size = new Size(60, 25);
-			this.diagnosticsButton9.Text = "清零";
-			this.diagnosticsButton9.Click += new System.EventHandler(this.CopyPairEleven);
-
-			this.diagnosticsLabel4.Location = new Point(15, 163);
-			this.diagnosticsLabel4.Size = new Size(65, 20);
-			this.diagnosticsLabel4.Text = "通道12";
-
-			this.diagnosticsTextBox9.Location = new Point(90, 160);
-			this.diagnosticsTextBox9.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox14.Location = new Point(190, 160);
-			this.diagnosticsTextBox14.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox40.Location = new Point(290, 160);
-			this.diagnosticsTextBox40.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox18.Location = new Point(390, 160);
-			this.diagnosticsTextBox18.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox20.Location = new Point(560, 160);
-			this.diagnosticsTextBox20.Size = new Size(90, 23);
-
-			this.diagnosticsButton10.Location = new Point(490, 159);
-			this.diagnosticsButton10.Size = new Size(60, 25);
-			this.diagnosticsButton10.Text = "起点";
-			this.diagnosticsButton10.Click += new System.EventHandler(this.SetStartValueTwelve);
-
-			this.diagnosticsButton11.Location = new Point(660, 159);
-			this.diagnosticsButton11.Size = new Size(60, 25);
-			this.diagnosticsButton11.Text = "计算";
-			this.diagnosticsButton11.Click += new System.EventHandler(this.ComputeSlopeTwelve);
-
-			this.diagnosticsButton12.Location = new Point(730, 159);
-			this.diagnosticsButton12.Size = new Size(60, 25);
-			this.diagnosticsButton12.Text = "清零";
-			this.diagnosticsButton12.Click += new System.EventHandler(this.CopyPairTwelve);
-
-			this.diagnosticsLabel5.Location = new Point(15, 203);
-			this.diagnosticsLabel5.Size = new Size(65, 20);
-			this.diagnosticsLabel5.Text = "通道13";
-
-			this.diagnosticsTextBox38.Location = new Point(90, 200);
-			this.diagnosticsTextBox38.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox36.Location = new Point(190, 200);
-			this.diagnosticsTextBox36.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox32.Location = new Point(290, 200);
-			this.diagnosticsTextBox32.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox22.Location = new Point(390, 200);
-			this.diagnosticsTextBox22.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox24.Location = new Point(560, 200);
-			this.diagnosticsTextBox24.Size = new Size(90, 23);
-
-			this.diagnosticsButton13.Location = new Point(490, 199);
-			this.diagnosticsButton13.Size = new Size(60, 25);
-			this.diagnosticsButton13.Text = "起点";
-			this.diagnosticsButton13.Click += new System.EventHandler(this.SetStartValueThirteen);
-
-			this.diagnosticsButton14.Location = new Point(660, 199);
-			this.diagnosticsButton14.Size = new Size(60, 25);
-			this.diagnosticsButton14.Text = "计算";
-			this.diagnosticsButton14.Click += new System.EventHandler(this.ComputeSlopeThirteen);
-
-			this.diagnosticsButton15.Location = new Point(730, 199);
-			this.diagnosticsButton15.Size = new Size(60, 25);
-			this.diagnosticsButton15.Text = "清零";
-			this.diagnosticsButton15.Click += new System.EventHandler(this.CopyPairThirteen);
-
-			this.diagnosticsLabel6.Location = new Point(15, 243);
-			this.diagnosticsLabel6.Size = new Size(65, 20);
-			this.diagnosticsLabel6.Text = "通道14";
-
-			this.diagnosticsTextBox31.Location = new Point(90, 240);
-			this.diagnosticsTextBox31.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox30.Location = new Point(190, 240);
-			this.diagnosticsTextBox30.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox25.Location = new Point(290, 240);
-			this.diagnosticsTextBox25.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox26.Location = new Point(390, 240);
-			this.diagnosticsTextBox26.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox27.Location = new Point(560, 240);
-			this.diagnosticsTextBox27.Size = new Size(90, 23);
-
-			this.diagnosticsButton16.Location = new Point(490, 239);
-			this.diagnosticsButton16.Size = new Size(60, 25);
-			this.diagnosticsButton16.Text = "起点";
-			this.diagnosticsButton16.Click += new System.EventHandler(this.SetStartValueFourteen);
-
-			this.diagnosticsButton17.Location = new Point(660, 239);
-			this.diagnosticsButton17.Size = new Size(60, 25);
-			this.diagnosticsButton17.Text = "计算";
-			this.diagnosticsButton17.Click += new System.EventHandler(this.ComputeSlopeFourteen);
-
-			this.diagnosticsButton18.Location = new Point(730, 239);
-			this.diagnosticsButton18.Size = new Size(60, 25);
-			this.diagnosticsButton18.Text = "清零";
-			this.diagnosticsButton18.Click += new System.EventHandler(this.CopyPairFourteen);
-
-			this.diagnosticsLabel7.Location = new Point(15, 283);
-			this.diagnosticsLabel7.Size = new Size(65, 20);
-			this.diagnosticsLabel7.Text = "通道15";
-
-			this.diagnosticsTextBox21.Location = new Point(90, 280);
-			this.diagnosticsTextBox21.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox19.Location = new Point(190, 280);
-			this.diagnosticsTextBox19.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox11.Location = new Point(290, 280);
-			this.diagnosticsTextBox11.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox28.Location = new Point(390, 280);
-			this.diagnosticsTextBox28.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox29.Location = new Point(560, 280);
-			this.diagnosticsTextBox29.Size = new Size(90, 23);
-
-			this.diagnosticsButton19.Location = new Point(490, 279);
-			this.diagnosticsButton19.Size = new Size(60, 25);
-			this.diagnosticsButton19.Text = "起点";
-			this.diagnosticsButton19.Click += new System.EventHandler(this.SetStartValueFifteen);
-
-			this.diagnosticsButton20.Location = new Point(660, 279);
-			this.diagnosticsButton20.Size = new Size(60, 25);
-			this.diagnosticsButton20.Text = "计算";
-			this.diagnosticsButton20.Click += new System.EventHandler(this.ComputeSlopeFifteen);
-
-			this.diagnosticsButton21.Location = new Point(730, 279);
-			this.diagnosticsButton21.Size = new Size(60, 25);
-			this.diagnosticsButton21.Text = "清零";
-			this.diagnosticsButton21.Click += new System.EventHandler(this.CopyPairFifteen);
-
-			this.diagnosticsLabel8.Location = new Point(15, 323);
-			this.diagnosticsLabel8.Size = new Size(65, 20);
-			this.diagnosticsLabel8.Text = "通道16";
-
-			this.diagnosticsTextBox8.Location = new Point(90, 320);
-			this.diagnosticsTextBox8.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox6.Location = new Point(190, 320);
-			this.diagnosticsTextBox6.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox1.Location = new Point(290, 320);
-			this.diagnosticsTextBox1.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox33.Location = new Point(390, 320);
-			this.diagnosticsTextBox33.Size = new Size(90, 23);
-
-			this.diagnosticsTextBox34.Location = new Point(560, 320);
-			this.diagnosticsTextBox34.Size = new Size(90, 23);
-
-			this.diagnosticsButton22.Location = new Point(490, 319);
-			this.diagnosticsButton22.Size = new Size(60, 25);
-			this.diagnosticsButton22.Text = "起点";
-			this.diagnosticsButton22.Click += new System.EventHandler(this.SetStartValueSixteen);
-
-			this.diagnosticsButton23.Location = new Point(660, 319);
-			this.diagnosticsButton23.Size = new Size(60, 25);
-			this.diagnosticsButton23.Text = "计算";
-			this.diagnosticsButton23.Click += new System.EventHandler(this.ComputeSlopeSixteen);
-
-			this.diagnosticsButton24.Location = new Point(730, 319);
-			this.diagnosticsButton24.Size = new Size(60, 25);
-			this.diagnosticsButton24.Text = "清零";
-			this.diagnosticsButton24.Click += new System.EventHandler(this.CopyPairSixteen);
+			this.startButton6.Location = new Point(490, 239);
+			this.startButton6.Size = new Size(60, 25);
+			this.startButton6.Text = "起点";
+			this.startButton6.Click += new System.EventHandler(this.SetStartValueSix);
+
+			this.computeButton6.Location = new Point(660, 239);
+			this.computeButton6.Size = new Size(60, 25);
+			this.computeButton6.Text = "计算";
+			this.computeButton6.Click += new System.EventHandler(this.ComputeSlopeSix);
+
+			this.resetButton6.Location = new Point(730, 239);
+			this.resetButton6.Size = new Size(60, 25);
+			this.resetButton6.Text = "清零";
+			this.resetButton6.Click += new System.EventHandler(this.CopyPairSix);
+
+			this.channelLabel7.Location = new Point(15, 283);
+			this.channelLabel7.Size = new Size(65, 20);
+			this.channelLabel7.Text = "通道7";
+
+			this.rawTextBox7.Location = new Point(90, 280);
+			this.rawTextBox7.Size = new Size(90, 23);
+
+			this.calibratedTextBox7.Location = new Point(190, 280);
+			this.calibratedTextBox7.Size = new Size(90, 23);
+
+			this.rangeTextBox7.Location = new Point(290, 280);
+			this.rangeTextBox7.Size = new Size(90, 23);
+
+			this.startValueTextBox7.Location = new Point(390, 280);
+			this.startValueTextBox7.Size = new Size(90, 23);
+
+			this.endValueTextBox7.Location = new Point(560, 280);
+			this.endValueTextBox7.Size = new Size(90, 23);
+
+			this.startButton7.Location = new Point(490, 279);
+			this.startButton7.Size = new Size(60, 25);
+			this.startButton7.Text = "起点";
+			this.startButton7.Click += new System.EventHandler(this.SetStartValueSeven);
+
+			this.computeButton7.Location = new Point(660, 279);
+			this.computeButton7.Size = new Size(60, 25);
+			this.computeButton7.Text = "计算";
+			this.computeButton7.Click += new System.EventHandler(this.ComputeSlopeSeven);
+
+			this.resetButton7.Location = new Point(730, 279);
+			this.resetButton7.Size = new Size(60, 25);
+			this.resetButton7.Text = "清零";
+			this.resetButton7.Click += new System.EventHandler(this.LoadPresetOne);
+
+			this.channelLabel8.Location = new Point(15, 323);
+			this.channelLabel8.Size = new Size(65, 20);
+			this.channelLabel8.Text = "通道8";
+
+			this.rawTextBox8.Location = new Point(90, 320);
+			this.rawTextBox8.Size = new Size(90, 23);
+
+			this.calibratedTextBox8.Location = new Point(190, 320);
+			this.calibratedTextBox8.Size = new Size(90, 23);
+
+			this.rangeTextBox8.Location = new Point(290, 320);
+			this.rangeTextBox8.Size = new Size(90, 23);
+
+			this.startValueTextBox8.Location = new Point(390, 320);
+			this.startValueTextBox8.Size = new Size(90, 23);
+
+			this.endValueTextBox8.Location = new Point(560, 320);
+			this.endValueTextBox8.Size = new Size(90, 23);
+
+			this.startButton8.Location = new Point(490, 319);
+			this.startButton8.Size = new Size(60, 25);
+			this.startButton8.Text = "起点";
+			this.startButton8.Click += new System.EventHandler(this.CaptureBaseReading);
+
+			this.computeButton8.Location = new Point(660, 319);
+			this.computeButton8.Size = new Size(60, 25);
+			this.computeButton8.Text = "计算";
+			this.computeButton8.Click += new System.EventHandler(this.ComputeSlopeFromValue);
+
+			this.resetButton8.Location = new Point(730, 319);
+			this.resetButton8.Size = new Size(60, 25);
+			this.resetButton8.Text = "清零";
+			this.resetButton8.Click += new System.EventHandler(this.LoadPresetTwo);
+
+			this.channels9To16TabPage.Controls.Add(this.rawHeaderLabel2);
+			this.channels9To16TabPage.Controls.Add(this.calibratedHeaderLabel2);
+			this.channels9To16TabPage.Controls.Add(this.rangeHeaderLabel2);
+			this.channels9To16TabPage.Controls.Add(this.startValueHeaderLabel2);
+			this.channels9To16TabPage.Controls.Add(this.endValueHeaderLabel2);
+			this.channels9To16TabPage.Controls.Add(this.channelLabel9);
+			this.channels9To16TabPage.Controls.Add(this.rawTextBox9);
+			this.channels9To16TabPage.Controls.Add(this.calibratedTextBox9);
+			this.channels9To16TabPage.Controls.Add(this.rangeTextBox9);
+			this.channels9To16TabPage.Controls.Add(this.startValueTextBox9);
+			this.channels9To16TabPage.Controls.Add(this.endValueTextBox9);
+			this.channels9To16TabPage.Controls.Add(this.startButton9);
+			this.channels9To16TabPage.Controls.Add(this.computeButton9);
+			this.channels9To16TabPage.Controls.Add(this.resetButton9);
+			this.channels9To16TabPage.Controls.Add(this.channelLabel10);
+			this.channels9To16TabPage.Controls.Add(this.rawTextBox10);
+			this.channels9To16TabPage.Controls.Add(this.calibratedTextBox10);
+			this.channels9To16TabPage.Controls.Add(this.rangeTextBox10);
+			this.channels9To16TabPage.Controls.Add(this.startValueTextBox10);
+			this.channels9To16TabPage.Controls.Add(this.endValueTextBox10);
+			this.channels9To16TabPage.Controls.Add(this.startButton10);
+			this.channels9To16TabPage.Controls.Add(this.computeButton10);
+			this.channels9To16TabPage.Controls.Add(this.resetButton10);
+			this.channels9To16TabPage.Controls.Add(this.channelLabel11);
+			this.channels9To16TabPage.Controls.Add(this.rawTextBox11);
+			this.channels9To16TabPage.Controls.Add(this.calibratedTextBox11);
+			this.channels9To16TabPage.Controls.Add(this.rangeTextBox11);
+			this.channels9To16TabPage.Controls.Add(this.startValueTextBox11);
+			this.channels9To16TabPage.Controls.Add(this.endValueTextBox11);
+			this.channels9To16TabPage.Controls.Add(this.startButton11);
+			this.channels9To16TabPage.Controls.Add(this.computeButton11);
+			this.channels9To16TabPage.Controls.Add(this.resetButton11);
+			this.channels9To16TabPage.Controls.Add(this.channelLabel12);
+			this.channels9To16TabPage.Controls.Add(this.rawTextBox12);
+			this.channels9To16TabPage.Controls.Add(this.calibratedTextBox12);
+			this.channels9To16TabPage.Controls.Add(this.rangeTextBox12);
+			this.channels9To16TabPage.Controls.Add(this.startValueTextBox12);
+			this.channels9To16TabPage.Controls.Add(this.endValueTextBox12);
+			this.channels9To16TabPage.Controls.Add(this.startButton12);
+			this.channels9To16TabPage.Controls.Add(this.computeButton12);
+			this.channels9To16TabPage.Controls.Add(this.resetButton12);
+			this.channels9To16TabPage.Controls.Add(this.channelLabel13);
+			this.channels9To16TabPage.Controls.Add(this.rawTextBox13);
+			this.channels9To16TabPage.Controls.Add(this.calibratedTextBox13);
+			this.channels9To16TabPage.Controls.Add(this.rangeTextBox13);
+			this.channels9To16TabPage.Controls.Add(this.startValueTextBox13);
+			this.channels9To16TabPage.Controls.Add(this.endValueTextBox13);
+			this.channels9To16TabPage.Controls.Add(this.startButton13);
+			this.channels9To16TabPage.Controls.Add(this.computeButton13);
+			this.channels9To16TabPage.Controls.Add(this.resetButton13);
+			this.channels9To16TabPage.Controls.Add(this.channelLabel14);
+			this.channels9To16TabPage.Controls.Add(this.rawTextBox14);
+			this.channels9To16TabPage.Controls.Add(this.calibratedTextBox14);
+			this.channels9To16TabPage.Controls.Add(this.rangeTextBox14);
+			this.channels9To16TabPage.Controls.Add(this.startValueTextBox14);
+			this.channels9To16TabPage.Controls.Add(this.endValueTextBox14);
+			this.channels9To16TabPage.Controls.Add(this.startButton14);
+			this.channels9To16TabPage.Controls.Add(this.computeButton14);
+			this.channels9To16TabPage.Controls.Add(this.resetButton14);
+			this.channels9To16TabPage.Controls.Add(this.channelLabel15);
+			this.channels9To16TabPage.Controls.Add(this.rawTextBox15);
+			this.channels9To16TabPage.Controls.Add(this.calibratedTextBox15);
+			this.channels9To16TabPage.Controls.Add(this.rangeTextBox15);
+			this.channels9To16TabPage.Controls.Add(this.startValueTextBox15);
+			this.channels9To16TabPage.Controls.Add(this.endValueTextBox15);
+			this.channels9To16TabPage.Controls.Add(this.startButton15);
+			this.channels9To16TabPage.Controls.Add(this.computeButton15);
+			this.channels9To16TabPage.Controls.Add(this.resetButton15);
+			this.channels9To16TabPage.Controls.Add(this.channelLabel16);
+			this.channels9To16TabPage.Controls.Add(this.rawTextBox16);
+			this.channels9To16TabPage.Controls.Add(this.calibratedTextBox16);
+			this.channels9To16TabPage.Controls.Add(this.rangeTextBox16);
+			this.channels9To16TabPage.Controls.Add(this.startValueTextBox16);
+			this.channels9To16TabPage.Controls.Add(this.endValueTextBox16);
+			this.channels9To16TabPage.Controls.Add(this.startButton16);
+			this.channels9To16TabPage.Controls.Add(this.computeButton16);
+			this.channels9To16TabPage.Controls.Add(this.resetButton16);
+			this.channels9To16TabPage.Text = "通道9-16";
+
+			this.rawHeaderLabel2.Location = new Point(90, 12);
+			this.rawHeaderLabel2.Size = new Size(90, 20);
+			this.rawHeaderLabel2.Text = "原始值";
+
+			this.calibratedHeaderLabel2.Location = new Point(190, 12);
+			this.calibratedHeaderLabel2.Size = new Size(90, 20);
+			this.calibratedHeaderLabel2.Text = "标定值";
+
+			this.rangeHeaderLabel2.Location = new Point(290, 12);
+			this.rangeHeaderLabel2.Size = new Size(90, 20);
+			this.rangeHeaderLabel2.Text = "量程";
+
+			this.startValueHeaderLabel2.Location = new Point(390, 12);
+			this.startValueHeaderLabel2.Size = new Size(90, 20);
+			this.startValueHeaderLabel2.Text = "起点值";
+
+			this.endValueHeaderLabel2.Location = new Point(560, 12);
+			this.endValueHeaderLabel2.Size = new Size(90, 20);
+			this.endValueHeaderLabel2.Text = "终点值";
+
+			this.channelLabel9.Location = new Point(15, 43);
+			this.channelLabel9.Size = new Size(65, 20);
+			this.channelLabel9.Text = "通道9";
+
+			this.rawTextBox9.Location = new Point(90, 40);
+			this.rawTextBox9.Size = new Size(90, 23);
+
+			this.calibratedTextBox9.Location = new Point(190, 40);
+			this.calibratedTextBox9.Size = new Size(90, 23);
+
+			this.rangeTextBox9.Location = new Point(290, 40);
+			this.rangeTextBox9.Size = new Size(90, 23);
+
+			this.startValueTextBox9.Location = new Point(390, 40);
+			this.startValueTextBox9.Size = new Size(90, 23);
+
+			this.endValueTextBox9.Location = new Point(560, 40);
+			this.endValueTextBox9.Size = new Size(90, 23);
+
+			this.startButton9.Location = new Point(490, 39);
+			this.startButton9.Size = new Size(60, 25);
+			this.startButton9.Text = "起点";
+			this.startButton9.Click += new System.EventHandler(this.CaptureBaseOffset);
+
+			this.computeButton9.Location = new Point(660, 39);
+			this.computeButton9.Size = new Size(60, 25);
+			this.computeButton9.Text = "计算";
+			this.computeButton9.Click += new System.EventHandler(this.ComputeSlopeFromCalibration);
+
+			this.resetButton9.Location = new Point(730, 39);
+			this.resetButton9.Size = new Size(60, 25);
+			this.resetButton9.Text = "清零";
+			this.resetButton9.Click += new System.EventHandler(this.LoadPresetThree);
+
+			this.channelLabel10.Location = new Point(15, 83);
+			this.channelLabel10.Size = new Size(65, 20);
+			this.channelLabel10.Text = "通道10";
+
+			this.rawTextBox10.Location = new Point(90, 80);
+			this.rawTextBox10.Size = new Size(90, 23);
+
+			this.calibratedTextBox10.Location = new Point(190, 80);
+			this.calibratedTextBox10.Size = new Size(90, 23);
+
+			this.rangeTextBox10.Location = new Point(290, 80);
+			this.rangeTextBox10.Size = new Size(90, 23);
+
+			this.startValueTextBox10.Location = new Point(390, 80);
+			this.startValueTextBox10.Size = new Size(90, 23);
+
+			this.endValueTextBox10.Location = new Point(560, 80);
+			this.endValueTextBox10.Size = new Size(90, 23);
+
+			this.startButton10.Location = new Point(490, 79);
+			this.startButton10.Size = new Size(60, 25);
+			this.startButton10.Text = "起点";
+			this.startButton10.Click += new System.EventHandler(this.SetStartValueTen);
+
+			this.computeButton10.Location = new Point(660, 79);
+			this.computeButton10.Size = new Size(60, 25);
+			this.computeButton10.Text = "计算";
+			this.computeButton10.Click += new System.EventHandler(this.ComputeSlopeTen);
+
+			this.resetButton10.Location = new Point(730, 79);
+			this.resetButton10.Size = new Size(60, 25);
+			this.resetButton10.Text = "清零";
+			this.resetButton10.Click += new System.EventHandler(this.CopyPairTen);
+
+			this.channelLabel11.Location = new Point(15, 123);
+			this.channelLabel11.Size = new Size(65, 20);
+			this.channelLabel11.Text = "通道11";
+
+			this.rawTextBox11.Location = new Point(90, 120);
+			this.rawTextBox11.Size = new Size(90, 23);
+
+			this.calibratedTextBox11.Location = new Point(190, 120);
+			this.calibratedTextBox11.Size = new Size(90, 23);
+
+			this.rangeTextBox11.Location = new Point(290, 120);
+			this.rangeTextBox11.Size = new Size(90, 23);
+
+			this.startValueTextBox11.Location = new Point(390, 120);
+			this.startValueTextBox11.Size = new Size(90, 23);
+
+			this.endValueTextBox11.Location = new Point(560, 120);
+			this.endValueTextBox11.Size = new Size(90, 23);
+
+			this.startButton11.Location = new Point(490, 119);
+			this.startButton11.Size = new Size(60, 25);
+			this.startButton11.Text = "起点";
+			this.startButton11.Click += new System.EventHandler(this.SetStartValueEleven);
+
+			this.computeButton11.Location = new Point(660, 119);
+			this.computeButton11.Size = new Size(60, 25);
+			this.computeButton11.Text = "计算";
+			this.computeButton11.Click += new System.EventHandler(this.ComputeSlopeEleven);
+
+			this.resetButton11.Location = new Point(730, 119);
+			this.resetButton11.Size = new Size(60, 25);
+			this.resetButton11.Text = "清零";
+			this.resetButton11.Click += new System.EventHandler(this.CopyPairEleven);
+
+			this.channelLabel12.Location = new Point(15, 163);
+			this.channelLabel12.Size = new Size(65, 20);
+			this.channelLabel12.Text = "通道12";
+
+			this.rawTextBox12.Location = new Point(90, 160);
+			this.rawTextBox12.Size = new Size(90, 23);
+
+			this.calibratedTextBox12.Location = new Point(190, 160);
+			this.calibratedTextBox12.Size = new Size(90, 23);
+
+			this.rangeTextBox12.Location = new Point(290, 160);
+			this.rangeTextBox12.Size = new Size(90, 23);
+
+			this.startValueTextBox12.Location = new Point(390, 160);
+			this.startValueTextBox12.Size = new Size(90, 23);
+
+			this.endValueTextBox12.Location = new Point(560, 160);
+			this.endValueTextBox12.Size = new Size(90, 23);
+
+			this.startButton12.Location = new Point(490, 159);
+			this.startButton12.Size = new Size(60, 25);
+			this.startButton12.Text = "起点";
+			this.startButton12.Click += new System.EventHandler(this.SetStartValueTwelve);
+
+			this.computeButton12.Location = new Point(660, 159);
+			this.computeButton12.Size = new Size(60, 25);
+			this.computeButton12.Text = "计算";
+			this.computeButton12.Click += new System.EventHandler(this.ComputeSlopeTwelve);
+
+			this.resetButton12.Location = new Point(730, 159);
+			this.resetButton12.Size = new Size(60, 25);
+			this.resetButton12.Text = "清零";
+			this.resetButton12.Click += new System.EventHandler(this.CopyPairTwelve);
+
+			this.channelLabel13.Location = new Point(15, 203);
+			this.channelLabel13.Size = new Size(65, 20);
+			this.channelLabel13.Text = "通道13";
+
+			this.rawTextBox13.Location = new Point(90, 200);
+			this.rawTextBox13.Size = new Size(90, 23);
+
+			this.calibratedTextBox13.Location = new Point(190, 200);
+			this.calibratedTextBox13.Size = new Size(90, 23);
+
+			this.rangeTextBox13.Location = new Point(290, 200);
+			this.rangeTextBox13.Size = new Size(90, 23);
+
+			this.startValueTextBox13.Location = new Point(390, 200);
+			this.startValueTextBox13.Size = new Size(90, 23);
+
+			this.endValueTextBox13.Location = new Point(560, 200);
+			this.endValueTextBox13.Size = new Size(90, 23);
+
+			this.startButton13.Location = new Point(490, 199);
+			this.startButton13.Size = new Size(60, 25);
+			this.startButton13.Text = "起点";
+			this.startButton13.Click += new System.EventHandler(this.SetStartValueThirteen);
+
+			this.computeButton13.Location = new Point(660, 199);
+			this.computeButton13.Size = new Size(60, 25);
+			this.computeButton13.Text = "计算";
+			this.computeButton13.Click += new System.EventHandler(this.ComputeSlopeThirteen);
+
+			this.resetButton13.Location = new Point(730, 199);
+			this.resetButton13.Size = new Size(60, 25);
+			this.resetButton13.Text = "清零";
+			this.resetButton13.Click += new System.EventHandler(this.CopyPairThirteen);
+
+			this.channelLabel14.Location = new Point(15, 243);
+			this.channelLabel14.Size = new Size(65, 20);
+			this.channelLabel14.Text = "通道14";
+
+			this.rawTextBox14.Location = new Point(90, 240);
+			this.rawTextBox14.Size = new Size(90, 23);
+
+			this.calibratedTextBox14.Location = new Point(190, 240);
+			this.calibratedTextBox14.Size = new Size(90, 23);
+
+			this.rangeTextBox14.Location = new Point(290, 240);
+			this.rangeTextBox14.Size = new Size(90, 23);
+
+			this.startValueTextBox14.Location = new Point(390, 240);
+			this.startValueTextBox14.Size = new Size(90, 23);
+
+			this.endValueTextBox14.Location = new Point(560, 240);
+			this.endValueTextBox14.Size = new Size(90, 23);
+
+			this.startButton14.Location = new Point(490, 239);
+			this.startButton14.Size = new Size(60, 25);
+			this.startButton14.Text = "起点";
+			this.startButton14.Click += new System.EventHandler(this.SetStartValueFourteen);
+
+			this.computeButton14.Location = new Point(660, 239);
+			this.computeButton14.Size = new Size(60, 25);
+			this.computeButton14.Text = "计算";
+			this.computeButton14.Click += new System.EventHandler(this.ComputeSlopeFourteen);
+
+			this.resetButton14.Location = new Point(730, 239);
+			this.resetButton14.Size = new Size(60, 25);
+			this.resetButton14.Text = "清零";
+			this.resetButton14.Click += new System.EventHandler(this.CopyPairFourteen);
+
+			this.channelLabel15.Location = new Point(15, 283);
+			this.channelLabel15.Size = new Size(65, 20);
+			this.channelLabel15.Text = "通道15";
+
+			this.rawTextBox15.Location = new Point(90, 280);
+			this.rawTextBox15.Size = new Size(90, 23);
+
+			this.calibratedTextBox15.Location = new Point(190, 280);
+			this.calibratedTextBox15.Size = new Size(90, 23);
+
+			this.rangeTextBox15.Location = new Point(290, 280);
+			this.rangeTextBox15.Size = new Size(90, 23);
+
+			this.startValueTextBox15.Location = new Point(390, 280);
+			this.startValueTextBox15.Size = new Size(90, 23);
+
+			this.endValueTextBox15.Location = new Point(560, 280);
+			this.endValueTextBox15.Size = new Size(90, 23);
+
+			this.startButton15.Location = new Point(490, 279);
+			this.startButton15.Size = new Size(60, 25);
+			this.startButton15.Text = "起点";
+			this.startButton15.Click += new System.EventHandler(this.SetStartValueFifteen);
+
+			this.computeButton15.Location = new Point(660, 279);
+			this.computeButton15.Size = new Size(60, 25);
+			this.computeButton15.Text = "计算";
+			this.computeButton15.Click += new System.EventHandler(this.ComputeSlopeFifteen);
+
+			this.resetButton15.Location = new Point(730, 279);
+			this.resetButton15.Size = new Size(60, 25);
+			this.resetButton15.Text = "清零";
+			this.resetButton15.Click += new System.EventHandler(this.CopyPairFifteen);
+
+			this.channelLabel16.Location = new Point(15, 323);
+			this.channelLabel16.Size = new Size(65, 20);
+			this.channelLabel16.Text = "通道16";
+
+			this.rawTextBox16.Location = new Point(90, 320);
+			this.rawTextBox16.Size = new Size(90, 23);
+
+			this.calibratedTextBox16.Location = new Point(190, 320);
+			this.calibratedTextBox16.Size = new Size(90, 23);
+
+			this.rangeTextBox16.Location = new Point(290, 320);
+			this.rangeTextBox16.Size = new Size(90, 23);
+
+			this.startValueTextBox16.Location = new Point(390, 320);
+			this.startValueTextBox16.Size = new Size(90, 23);
+
+			this.endValueTextBox16.Location = new Point(560, 320);
+			this.endValueTextBox16.Size = new Size(90, 23);
+
+			this.startButton16.Location = new Point(490, 319);
+			this.startButton16.Size = new Size(60, 25);
+			this.startButton16.Text = "起点";
+			this.startButton16.Click += new System.EventHandler(this.SetStartValueSixteen);
+
+			this.computeButton16.Location = new Point(660, 319);
+			this.computeButton16.Size = new Size(60, 25);
+			this.computeButton16.Text = "计算";
+			this.computeButton16.Click += new System.EventHandler(this.ComputeSlopeSixteen);
+
+			this.resetButton16.Location = new Point(730, 319);
+			this.resetButton16.Size = new Size(60, 25);
+			this.resetButton16.Text = "清零";
+			this.resetButton16.Click += new System.EventHandler(this.CopyPairSixteen);
 
 			this.pollTimer.Interval = 200;
 			this.pollTimer.Tick += new System.EventHandler(this.RefreshReadings);
 
 			this.ClientSize = new Size(860, 600);
 			this.Controls.Add(this.portGroupBox);
-			this.Controls.Add(this.channelGroupBox);
+			this.Controls.Add(this.ioGroupBox);
 			this.Controls.Add(this.mainTabControl);
 			this.Text = "AeroTest";
 			this.portGroupBox.ResumeLayout(false);
-			this.channelGroupBox.ResumeLayout(false);
+			this.ioGroupBox.ResumeLayout(false);
 			this.mainTabControl.ResumeLayout(false);
-			this.configTabPage.ResumeLayout(false);
-			this.diagnosticsTabPage.ResumeLayout(false);
+			this.channels1To8TabPage.ResumeLayout(false);
+			this.channels9To16TabPage.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
 	}

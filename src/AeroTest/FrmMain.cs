@@ -46,17 +46,17 @@ namespace AeroTest
 
 		private IContainer components;
 
-		private Button connectButton;
+		private Button exitButton;
 
 		private ComboBox portComboBox;
 
 		private ComboBox baudRateComboBox;
 
-		private Button sendButton;
+		private Button connectButton;
 
-		private TextBox commandTextBox;
+		private TextBox statusTextBox;
 
-		private Label commandLabel;
+		private Label statusLabel;
 
 		private Label portLabel;
 
@@ -64,355 +64,355 @@ namespace AeroTest
 
 		private System.Windows.Forms.Timer pollTimer;
 
-		private TextBox responseTextBox;
+		private TextBox relay4TextBox;
 
-		private Label responseLabel;
+		private Label relay4Label;
 
-		private Label statusLabel;
+		private Label relay3Label;
 
-		private Label valueLabel;
+		private Label relay2Label;
 
-		private Label unitLabel;
+		private Label relay1Label;
 
-		private TextBox channelTextBox1;
+		private TextBox relay3TextBox;
 
-		private TextBox channelTextBox2;
+		private TextBox relay2TextBox;
 
-		private TextBox channelTextBox3;
+		private TextBox relay1TextBox;
 
-		private TextBox channelTextBox4;
+		private TextBox input1TextBox;
 
-		private TextBox channelTextBox5;
+		private TextBox input2TextBox;
 
-		private Label channelLabel1;
+		private Label input1Label;
 
-		private Label channelLabel2;
+		private Label input2Label;
 
 		private GroupBox portGroupBox;
 
-		private GroupBox channelGroupBox;
+		private GroupBox ioGroupBox;
 
 		private TabControl mainTabControl;
 
-		private TabPage configTabPage;
+		private TabPage channels1To8TabPage;
 
-		private Button configApplyButton;
+		private Button startButton3;
 
-		private Label configLabel;
+		private Label channelLabel1;
 
-		private TextBox configTextBox1;
+		private TextBox rangeTextBox8;
 
-		private TextBox configTextBox2;
+		private TextBox rawTextBox1;
 
-		private Button configSaveButton;
+		private Button computeButton3;
 
-		private Label configStatusLabel;
+		private Label channelLabel2;
 
-		private Button configLoadButton;
+		private Button resetButton3;
 
-		private Label configUnitLabel;
+		private Label channelLabel3;
 
-		private TextBox configTextBox3;
+		private TextBox endValueTextBox8;
 
-		private TextBox configTextBox4;
+		private TextBox rawTextBox2;
 
-		private TextBox baseTextBox;
+		private TextBox startValueTextBox8;
 
-		private Label configRangeLabel;
+		private Label channelLabel4;
 
-		private TextBox configTextBox6;
+		private TextBox calibratedTextBox8;
 
-		private TextBox configTextBox7;
+		private TextBox rawTextBox3;
 
-		private TextBox configTextBox8;
+		private TextBox rawTextBox8;
 
-		private Label configNoteLabel1;
+		private Label channelLabel5;
 
-		private Label configNoteLabel2;
+		private Label channelLabel6;
 
-		private TextBox configTextBox9;
+		private TextBox rawTextBox4;
 
-		private Button configResetButton;
+		private Button startButton4;
 
-		private TextBox configTextBox10;
+		private TextBox calibratedTextBox1;
 
-		private TextBox configTextBox11;
+		private TextBox rangeTextBox7;
 
-		private TextBox configTextBox12;
+		private TextBox calibratedTextBox2;
 
-		private Button configRefreshButton;
+		private Button computeButton4;
 
-		private TextBox configTextBox13;
+		private TextBox calibratedTextBox3;
 
-		private Button calibrateButton;
+		private Button startButton1;
 
-		private TextBox calibrateTextBox1;
+		private TextBox calibratedTextBox4;
 
-		private TextBox calibrateTextBox2;
+		private TextBox endValueTextBox7;
 
-		private TextBox calibrateTextBox3;
+		private TextBox startValueTextBox1;
 
-		private TextBox calibrateTextBox4;
+		private TextBox startValueTextBox7;
 
-		private TextBox calibrateTextBox5;
+		private TextBox startValueTextBox2;
 
-		private TextBox calibrateTextBox6;
+		private TextBox calibratedTextBox7;
 
-		private TextBox calibrateTextBox7;
+		private TextBox startValueTextBox3;
 
-		private TextBox calibrateTextBox8;
+		private TextBox rawTextBox7;
 
-		private TextBox calibrateTextBox9;
+		private TextBox startValueTextBox4;
 
-		private Label calibrateLabel1;
+		private Label channelLabel7;
 
-		private TextBox calibrateTextBox10;
+		private TextBox endValueTextBox1;
 
-		private Button calibrateStartButton;
+		private Button computeButton1;
 
-		private TextBox calibrateTextBox11;
+		private TextBox endValueTextBox2;
 
-		private TextBox calibrateTextBox12;
+		private TextBox rangeTextBox6;
 
-		private TextBox calibrateTextBox13;
+		private TextBox endValueTextBox3;
 
-		private Button calibrateStopButton;
+		private Button resetButton1;
 
-		private TextBox calibrateTextBox14;
+		private TextBox endValueTextBox4;
 
-		private Button calibrateSaveButton;
+		private Button startButton2;
 
-		private Label calibrateLabel2;
+		private Label channelLabel8;
 
-		private TextBox calibrateTextBox15;
+		private TextBox endValueTextBox6;
 
-		private Label calibrateLabel3;
+		private Label rawHeaderLabel1;
 
-		private TextBox calibrateTextBox16;
+		private TextBox startValueTextBox6;
 
-		private Label calibrateLabel4;
+		private Label calibratedHeaderLabel1;
 
-		private TextBox calibrateTextBox17;
+		private TextBox calibratedTextBox6;
 
-		private Button calibrateResetButton;
+		private Button computeButton2;
 
-		private TextBox calibrateTextBox18;
+		private TextBox rawTextBox6;
 
-		private Button calibrateApplyButton;
+		private Button resetButton2;
 
-		private Label calibrateLabel5;
+		private Label rangeHeaderLabel1;
 
-		private Button measureButton1;
+		private Button resetButton4;
 
-		private Button measureButton2;
+		private Button startButton5;
 
-		private Button measureButton3;
+		private Button computeButton5;
 
-		private TextBox measureTextBox1;
+		private TextBox rangeTextBox5;
 
-		private Button measureButton4;
+		private Button resetButton5;
 
-		private Button measureButton5;
+		private Button startButton6;
 
-		private Button measureButton6;
+		private Button computeButton6;
 
-		private Button measureButton7;
+		private Button resetButton6;
 
-		private Button measureButton8;
+		private Button startButton7;
 
-		private TextBox measureTextBox2;
+		private TextBox endValueTextBox5;
 
-		private Button measureButton9;
+		private Button computeButton7;
 
-		private TextBox measureTextBox3;
+		private TextBox startValueTextBox5;
 
-		private TextBox measureTextBox4;
+		private TextBox rangeTextBox1;
 
-		private TextBox measureTextBox5;
+		private TextBox calibratedTextBox5;
 
-		private TextBox measureTextBox6;
+		private TextBox rangeTextBox2;
 
-		private TextBox measureTextBox7;
+		private TextBox rawTextBox5;
 
-		private TextBox measureTextBox8;
+		private TextBox rangeTextBox3;
 
-		private Label measureLabel1;
+		private Label startValueHeaderLabel1;
 
-		private TextBox measureTextBox9;
+		private TextBox rangeTextBox4;
 
-		private Button measureButton10;
+		private Button resetButton7;
 
-		private Label measureLabel2;
+		private Label endValueHeaderLabel1;
 
-		private Button measureButton11;
+		private Button startButton8;
 
-		private Button measureButton12;
+		private Button computeButton8;
 
-		private Button measureButton13;
+		private Button resetButton8;
 
-		private TabPage diagnosticsTabPage;
+		private TabPage channels9To16TabPage;
 
-		private Button diagnosticsButton1;
+		private Button startButton9;
 
-		private Label diagnosticsLabel1;
+		private Label channelLabel9;
 
-		private TextBox diagnosticsTextBox1;
+		private TextBox rangeTextBox16;
 
-		private TextBox diagnosticsTextBox2;
+		private TextBox rawTextBox9;
 
-		private Button diagnosticsButton2;
+		private Button computeButton9;
 
-		private Label diagnosticsLabel2;
+		private Label channelLabel10;
 
-		private Button diagnosticsButton3;
+		private Button resetButton9;
 
-		private Label diagnosticsLabel3;
+		private Label channelLabel11;
 
-		private TextBox diagnosticsTextBox3;
+		private TextBox startValueTextBox10;
 
-		private TextBox diagnosticsTextBox4;
+		private TextBox rawTextBox10;
 
-		private TextBox diagnosticsTextBox5;
+		private TextBox endValueTextBox10;
 
-		private Label diagnosticsLabel4;
+		private Label channelLabel12;
 
-		private TextBox diagnosticsTextBox6;
+		private TextBox calibratedTextBox16;
 
-		private TextBox diagnosticsTextBox7;
+		private TextBox rawTextBox11;
 
-		private TextBox diagnosticsTextBox8;
+		private TextBox rawTextBox16;
 
-		private Label diagnosticsLabel5;
+		private Label channelLabel13;
 
-		private Label diagnosticsLabel6;
+		private Label channelLabel14;
 
-		private TextBox diagnosticsTextBox9;
+		private TextBox rawTextBox12;
 
-		private Button diagnosticsButton4;
+		private Button startButton10;
 
-		private TextBox diagnosticsTextBox10;
+		private TextBox calibratedTextBox9;
 
-		private TextBox diagnosticsTextBox11;
+		private TextBox rangeTextBox15;
 
-		private TextBox diagnosticsTextBox12;
+		private TextBox calibratedTextBox10;
 
-		private Button diagnosticsButton5;
+		private Button computeButton10;
 
-		private TextBox diagnosticsTextBox13;
+		private TextBox calibratedTextBox11;
 
-		private Button diagnosticsButton6;
+		private Button resetButton10;
 
-		private TextBox diagnosticsTextBox14;
+		private TextBox calibratedTextBox12;
 
-		private TextBox diagnosticsTextBox15;
+		private TextBox startValueTextBox11;
 
-		private TextBox diagnosticsTextBox16;
+		private TextBox startValueTextBox9;
 
-		private TextBox diagnosticsTextBox17;
+		private TextBox endValueTextBox11;
 
-		private TextBox diagnosticsTextBox18;
+		private TextBox startValueTextBox12;
 
-		private TextBox diagnosticsTextBox19;
+		private TextBox calibratedTextBox15;
 
-		private TextBox diagnosticsTextBox20;
+		private TextBox endValueTextBox12;
 
-		private TextBox diagnosticsTextBox21;
+		private TextBox rawTextBox15;
 
-		private TextBox diagnosticsTextBox22;
+		private TextBox startValueTextBox13;
 
-		private Label diagnosticsLabel7;
+		private Label channelLabel15;
 
-		private TextBox calibrationTextBox;
+		private TextBox endValueTextBox9;
 
-		private Button diagnosticsButton7;
+		private Button startButton11;
 
-		private TextBox diagnosticsTextBox24;
+		private TextBox endValueTextBox13;
 
-		private TextBox diagnosticsTextBox25;
+		private TextBox rangeTextBox14;
 
-		private TextBox diagnosticsTextBox26;
+		private TextBox startValueTextBox14;
 
-		private Button diagnosticsButton8;
+		private Button computeButton11;
 
-		private TextBox diagnosticsTextBox27;
+		private TextBox endValueTextBox14;
 
-		private Button diagnosticsButton9;
+		private Button resetButton11;
 
-		private Label diagnosticsLabel8;
+		private Label channelLabel16;
 
-		private TextBox diagnosticsTextBox28;
+		private TextBox startValueTextBox15;
 
-		private Label diagnosticsLabel9;
+		private Label rawHeaderLabel2;
 
-		private TextBox diagnosticsTextBox29;
+		private TextBox endValueTextBox15;
 
-		private Label diagnosticsLabel10;
+		private Label calibratedHeaderLabel2;
 
-		private TextBox diagnosticsTextBox30;
+		private TextBox calibratedTextBox14;
 
-		private Button diagnosticsButton10;
+		private Button startButton12;
 
-		private TextBox diagnosticsTextBox31;
+		private TextBox rawTextBox14;
 
-		private Button diagnosticsButton11;
+		private Button computeButton12;
 
-		private Label diagnosticsLabel11;
+		private Label rangeHeaderLabel2;
 
-		private Button diagnosticsButton12;
+		private Button resetButton12;
 
-		private Button diagnosticsButton13;
+		private Button startButton13;
 
-		private Button diagnosticsButton14;
+		private Button computeButton13;
 
-		private TextBox diagnosticsTextBox32;
+		private TextBox rangeTextBox13;
 
-		private Button diagnosticsButton15;
+		private Button resetButton13;
 
-		private Button diagnosticsButton16;
+		private Button startButton14;
 
-		private Button diagnosticsButton17;
+		private Button computeButton14;
 
-		private Button diagnosticsButton18;
+		private Button resetButton14;
 
-		private Button diagnosticsButton19;
+		private Button startButton15;
 
-		private TextBox diagnosticsTextBox33;
+		private TextBox startValueTextBox16;
 
-		private Button diagnosticsButton20;
+		private Button computeButton15;
 
-		private TextBox diagnosticsTextBox34;
+		private TextBox endValueTextBox16;
 
-		private TextBox diagnosticsTextBox35;
+		private TextBox rangeTextBox9;
 
-		private TextBox diagnosticsTextBox36;
+		private TextBox calibratedTextBox13;
 
-		private TextBox diagnosticsTextBox37;
+		private TextBox rangeTextBox10;
 
-		private TextBox diagnosticsTextBox38;
+		private TextBox rawTextBox13;
 
-		private TextBox diagnosticsTextBox39;
+		private TextBox rangeTextBox11;
 
-		private Label diagnosticsLabel12;
+		private Label startValueHeaderLabel2;
 
-		private TextBox diagnosticsTextBox40;
+		private TextBox rangeTextBox12;
 
-		private Button diagnosticsButton21;
+		private Button resetButton15;
 
-		private Label diagnosticsLabel13;
+		private Label endValueHeaderLabel2;
 
-		private Button diagnosticsButton22;
+		private Button startButton16;
 
-		private Button diagnosticsButton23;
+		private Button computeButton16;
 
-		private Button diagnosticsButton24;
+		private Button resetButton16;
 
-		private CheckBox enableCheckBox1;
+		private CheckBox relay1CheckBox;
 
-		private CheckBox enableCheckBox2;
+		private CheckBox relay2CheckBox;
 
-		private CheckBox enableCheckBox3;
+		private CheckBox relay3CheckBox;
 
-		private CheckBox enableCheckBox4;
+		private CheckBox relay4CheckBox;
 
 		public FrmMain()
 		{

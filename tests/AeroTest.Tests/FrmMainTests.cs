@@ -48,8 +48,8 @@ namespace AeroTest.Tests
             var form = new FrmMain();
             form.Show();
             Field<ComboBox>(form, "portComboBox").SelectedItem = board.Port;
-            Field<Button>(form, "sendButton").PerformClick();
-            Until(() => Text(form, "commandTextBox") == "Laser on");
+            Field<Button>(form, "connectButton").PerformClick();
+            Until(() => Text(form, "statusTextBox") == "Laser on");
             return form;
         }
 
@@ -73,10 +73,10 @@ namespace AeroTest.Tests
         }
 
         // raw, calibrated, range, start value, second value; start, compute and reset buttons
-        static readonly string[] ChannelTwo = { "configTextBox4", "configTextBox12", "measureTextBox6", "calibrateTextBox5", "calibrateTextBox11" };
-        static readonly string[] ChannelTwoButtons = { "calibrateSaveButton", "calibrateResetButton", "calibrateApplyButton" };
-        static readonly string[] ChannelThirteen = { "diagnosticsTextBox38", "diagnosticsTextBox36", "diagnosticsTextBox32", "diagnosticsTextBox22", "diagnosticsTextBox24" };
-        static readonly string[] ChannelThirteenButtons = { "diagnosticsButton13", "diagnosticsButton14", "diagnosticsButton15" };
+        static readonly string[] ChannelTwo = { "rawTextBox2", "calibratedTextBox2", "rangeTextBox2", "startValueTextBox2", "endValueTextBox2" };
+        static readonly string[] ChannelTwoButtons = { "startButton2", "computeButton2", "resetButton2" };
+        static readonly string[] ChannelThirteen = { "rawTextBox13", "calibratedTextBox13", "rangeTextBox13", "startValueTextBox13", "endValueTextBox13" };
+        static readonly string[] ChannelThirteenButtons = { "startButton13", "computeButton13", "resetButton13" };
 
         [Fact]
         public void StartListsPromptThenPortsAndTheBaudRates()
@@ -98,10 +98,10 @@ namespace AeroTest.Tests
             using (var board = new Board())
             using (var form = Connect(board))
             {
-                Assert.Equal("断开", Text(form, "sendButton"));
+                Assert.Equal("断开", Text(form, "connectButton"));
                 Assert.False(Field<ComboBox>(form, "portComboBox").Enabled);
-                Field<Button>(form, "sendButton").PerformClick();
-                Assert.Equal("连接", Text(form, "sendButton"));
+                Field<Button>(form, "connectButton").PerformClick();
+                Assert.Equal("连接", Text(form, "connectButton"));
                 Assert.True(Field<ComboBox>(form, "portComboBox").Enabled);
             }
         }
@@ -115,11 +115,11 @@ namespace AeroTest.Tests
                 board.Say("1 101");
                 board.Say("12 112");
                 board.Say("16 116");
-                Until(() => Text(form, "configTextBox2") == "101" && Text(form, "diagnosticsTextBox9") == "112"
-                    && Text(form, "diagnosticsTextBox8") == "116");
+                Until(() => Text(form, "rawTextBox1") == "101" && Text(form, "rawTextBox12") == "112"
+                    && Text(form, "rawTextBox16") == "116");
                 board.Say("tag DAT");
                 board.Say("16 216");
-                Until(() => Text(form, "diagnosticsTextBox8") == "216");
+                Until(() => Text(form, "rawTextBox16") == "216");
             }
         }
 
@@ -129,11 +129,11 @@ namespace AeroTest.Tests
             using (var board = new Board())
             using (var form = Connect(board))
             {
-                Field<CheckBox>(form, "enableCheckBox2").Checked = true;
+                Field<CheckBox>(form, "relay2CheckBox").Checked = true;
                 board.Say("in 10");
-                Until(() => Text(form, "channelTextBox2") == "ON" && Text(form, "channelTextBox4") == "ON");
+                Until(() => Text(form, "relay2TextBox") == "ON" && Text(form, "input1TextBox") == "ON");
                 Assert.Equal(new[] { "OFF", "OFF", "OFF", "OFF" },
-                    new[] { "responseTextBox", "channelTextBox1", "channelTextBox3", "channelTextBox5" }.Select(name => Text(form, name)));
+                    new[] { "relay4TextBox", "relay3TextBox", "relay1TextBox", "input2TextBox" }.Select(name => Text(form, name)));
             }
         }
 
@@ -145,8 +145,8 @@ namespace AeroTest.Tests
             {
                 board.Say("msg ERR broken");
                 board.Say("1 7");
-                Until(() => Text(form, "configTextBox2") == "7");
-                Assert.Equal("Laser on", Text(form, "commandTextBox"));
+                Until(() => Text(form, "rawTextBox1") == "7");
+                Assert.Equal("Laser on", Text(form, "statusTextBox"));
             }
         }
 
