@@ -7,8 +7,8 @@ namespace AeroTest
     {
         private void SetStartValueTen(object sender, EventArgs e)
         {
-            baseReading = readings[9];
-            float.TryParse(startValueTextBox10.Text, out baseValue);
+            startReading = readings[9];
+            float.TryParse(startValueTextBox10.Text, out startValue);
         }
 
         private void ComputeSlopeTen(object sender, EventArgs e)
@@ -18,21 +18,21 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[9] = (temp - baseValue) / (readings[9] - baseReading);
+            gainValues[9] = (temp - startValue) / (readings[9] - startReading);
             intercepts[9] = temp - gainValues[9] * readings[9];
-            outputStates[9] = true;
+            isCalibrated[9] = true;
         }
 
-        private void CopyPairTen(object sender, EventArgs e)
+        private void ResetRangeTen(object sender, EventArgs e)
         {
-            lowerLimits[9] = averageValues[9];
-            maxValues[9] = averageValues[9];
+            minValues[9] = calibratedValues[9];
+            maxValues[9] = calibratedValues[9];
         }
 
         private void SetStartValueEleven(object sender, EventArgs e)
         {
-            baseReading = readings[10];
-            float.TryParse(startValueTextBox11.Text, out baseValue);
+            startReading = readings[10];
+            float.TryParse(startValueTextBox11.Text, out startValue);
         }
 
         private void ComputeSlopeEleven(object sender, EventArgs e)
@@ -42,21 +42,21 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[10] = (temp - baseValue) / (readings[10] - baseReading);
+            gainValues[10] = (temp - startValue) / (readings[10] - startReading);
             intercepts[10] = temp - gainValues[10] * readings[10];
-            outputStates[10] = true;
+            isCalibrated[10] = true;
         }
 
-        private void CopyPairEleven(object sender, EventArgs e)
+        private void ResetRangeEleven(object sender, EventArgs e)
         {
-            lowerLimits[10] = averageValues[10];
-            maxValues[10] = averageValues[10];
+            minValues[10] = calibratedValues[10];
+            maxValues[10] = calibratedValues[10];
         }
 
         private void SetStartValueTwelve(object sender, EventArgs e)
         {
-            baseReading = readings[11];
-            float.TryParse(startValueTextBox12.Text, out baseValue);
+            startReading = readings[11];
+            float.TryParse(startValueTextBox12.Text, out startValue);
         }
 
         private void ComputeSlopeTwelve(object sender, EventArgs e)
@@ -66,21 +66,21 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[11] = (temp - baseValue) / (readings[11] - baseReading);
+            gainValues[11] = (temp - startValue) / (readings[11] - startReading);
             intercepts[11] = temp - gainValues[11] * readings[11];
-            outputStates[11] = true;
+            isCalibrated[11] = true;
         }
 
-        private void CopyPairTwelve(object sender, EventArgs e)
+        private void ResetRangeTwelve(object sender, EventArgs e)
         {
-            lowerLimits[11] = averageValues[11];
-            maxValues[11] = averageValues[11];
+            minValues[11] = calibratedValues[11];
+            maxValues[11] = calibratedValues[11];
         }
 
         private void SetStartValueThirteen(object sender, EventArgs e)
         {
-            baseReading = readings[12];
-            float.TryParse(startValueTextBox13.Text, out baseValue);
+            startReading = readings[12];
+            float.TryParse(startValueTextBox13.Text, out startValue);
         }
 
         private void ComputeSlopeThirteen(object sender, EventArgs e)
@@ -90,21 +90,21 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[12] = (temp - baseValue) / (readings[12] - baseReading);
+            gainValues[12] = (temp - startValue) / (readings[12] - startReading);
             intercepts[12] = temp - gainValues[12] * readings[12];
-            outputStates[12] = true;
+            isCalibrated[12] = true;
         }
 
-        private void CopyPairThirteen(object sender, EventArgs e)
+        private void ResetRangeThirteen(object sender, EventArgs e)
         {
-            lowerLimits[12] = averageValues[12];
-            maxValues[12] = averageValues[12];
+            minValues[12] = calibratedValues[12];
+            maxValues[12] = calibratedValues[12];
         }
 
         private void SetStartValueFourteen(object sender, EventArgs e)
         {
-            baseReading = readings[13];
-            float.TryParse(startValueTextBox14.Text, out baseValue);
+            startReading = readings[13];
+            float.TryParse(startValueTextBox14.Text, out startValue);
         }
 
         private void ComputeSlopeFourteen(object sender, EventArgs e)
@@ -114,21 +114,21 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[13] = (temp - baseValue) / (readings[13] - baseReading);
+            gainValues[13] = (temp - startValue) / (readings[13] - startReading);
             intercepts[13] = temp - gainValues[13] * readings[13];
-            outputStates[13] = true;
+            isCalibrated[13] = true;
         }
 
-        private void CopyPairFourteen(object sender, EventArgs e)
+        private void ResetRangeFourteen(object sender, EventArgs e)
         {
-            lowerLimits[13] = averageValues[13];
-            maxValues[13] = averageValues[13];
+            minValues[13] = calibratedValues[13];
+            maxValues[13] = calibratedValues[13];
         }
 
         private void SetStartValueFifteen(object sender, EventArgs e)
         {
-            baseReading = readings[14];
-            float.TryParse(startValueTextBox15.Text, out baseValue);
+            startReading = readings[14];
+            float.TryParse(startValueTextBox15.Text, out startValue);
         }
 
         private void ComputeSlopeFifteen(object sender, EventArgs e)
@@ -138,21 +138,21 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[14] = (temp - baseValue) / (readings[14] - baseReading);
+            gainValues[14] = (temp - startValue) / (readings[14] - startReading);
             intercepts[14] = temp - gainValues[14] * readings[14];
-            outputStates[14] = true;
+            isCalibrated[14] = true;
         }
 
-        private void CopyPairFifteen(object sender, EventArgs e)
+        private void ResetRangeFifteen(object sender, EventArgs e)
         {
-            lowerLimits[14] = averageValues[14];
-            maxValues[14] = averageValues[14];
+            minValues[14] = calibratedValues[14];
+            maxValues[14] = calibratedValues[14];
         }
 
         private void SetStartValueSixteen(object sender, EventArgs e)
         {
-            baseReading = readings[15];
-            float.TryParse(startValueTextBox16.Text, out baseValue);
+            startReading = readings[15];
+            float.TryParse(startValueTextBox16.Text, out startValue);
         }
 
         private void ComputeSlopeSixteen(object sender, EventArgs e)
@@ -162,15 +162,15 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[15] = (temp - baseValue) / (readings[15] - baseReading);
+            gainValues[15] = (temp - startValue) / (readings[15] - startReading);
             intercepts[15] = temp - gainValues[15] * readings[15];
-            outputStates[15] = true;
+            isCalibrated[15] = true;
         }
 
-        private void CopyPairSixteen(object sender, EventArgs e)
+        private void ResetRangeSixteen(object sender, EventArgs e)
         {
-            lowerLimits[15] = averageValues[15];
-            maxValues[15] = averageValues[15];
+            minValues[15] = calibratedValues[15];
+            maxValues[15] = calibratedValues[15];
         }
     }
 }

@@ -23,14 +23,14 @@ namespace AeroTest
             return null;
         }
 
-        string ParseFrameBuffer(string s, out string delStr)
+        string TakeField(string s, out string field)
         {
             if (s == null)
             {
-                delStr = "";
+                field = "";
                 return null;
             }
-            delStr = TextValidation.InputHelpers.SplitAtMarker(s, out s);
+            field = TextValidation.InputHelpers.SplitAtMarker(s, out s);
             return s;
         }
 
@@ -61,11 +61,11 @@ namespace AeroTest
                 catch (System.Exception ex)
                 {
                     MessageBox.Show("端口错误：" + ex.Message, "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    isRetrying = false;
+                    isConnected = false;
                     return;
                 }
 
-                isRetrying = true;
+                isConnected = true;
                 portComboBox.Enabled = false;//关闭串口设置
                 baudRateComboBox.Enabled = false;
                 connectButton.Text = "断开";
@@ -74,7 +74,7 @@ namespace AeroTest
                 readerThread.IsBackground = true;
                 readerThread.Start();             //开启线程   只打开一次 因为解创帧算法的特性，不方便别分线程解帧
                 pollTimer.Enabled = true;
-                hasNewValue = true;
+                hasNewStatus = true;
                 serialPort.Write("$Laser_OPEN");
             }
             else
@@ -90,8 +90,8 @@ namespace AeroTest
 
         private void SetStartValueOne(object sender, EventArgs e)
         {
-            baseReading = readings[0];
-            bool flag = float.TryParse(startValueTextBox1.Text, out baseValue);
+            startReading = readings[0];
+            bool flag = float.TryParse(startValueTextBox1.Text, out startValue);
         }
 
         private void ComputeSlopeOne(object sender, EventArgs e)
@@ -101,15 +101,15 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[0] = (temp - baseValue) / (readings[0] - baseReading);
+            gainValues[0] = (temp - startValue) / (readings[0] - startReading);
             intercepts[0] = temp - gainValues[0] * readings[0];
-            outputStates[0] = true;
+            isCalibrated[0] = true;
         }
 
         private void SetStartValueTwo(object sender, EventArgs e)
         {
-            baseReading = readings[1];
-            bool flag = float.TryParse(startValueTextBox2.Text, out baseValue);
+            startReading = readings[1];
+            bool flag = float.TryParse(startValueTextBox2.Text, out startValue);
         }
 
         private void ComputeSlopeTwo(object sender, EventArgs e)
@@ -119,15 +119,15 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[1] = (temp - baseValue) / (readings[1] - baseReading);
+            gainValues[1] = (temp - startValue) / (readings[1] - startReading);
             intercepts[1] = temp - gainValues[1] * readings[1];
-            outputStates[1] = true;
+            isCalibrated[1] = true;
         }
 
         private void SetStartValueThree(object sender, EventArgs e)
         {
-            baseReading = readings[2];
-            bool flag = float.TryParse(startValueTextBox3.Text, out baseValue);
+            startReading = readings[2];
+            bool flag = float.TryParse(startValueTextBox3.Text, out startValue);
         }
 
         private void ComputeSlopeThree(object sender, EventArgs e)
@@ -137,15 +137,15 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[2] = (temp - baseValue) / (readings[2] - baseReading);
+            gainValues[2] = (temp - startValue) / (readings[2] - startReading);
             intercepts[2] = temp - gainValues[2] * readings[2];
-            outputStates[2] = true;
+            isCalibrated[2] = true;
         }
 
         private void SetStartValueFour(object sender, EventArgs e)
         {
-            baseReading = readings[3];
-            bool flag = float.TryParse(startValueTextBox4.Text, out baseValue);
+            startReading = readings[3];
+            bool flag = float.TryParse(startValueTextBox4.Text, out startValue);
         }
 
         private void ComputeSlopeFour(object sender, EventArgs e)
@@ -155,39 +155,39 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[3] = (temp - baseValue) / (readings[3] - baseReading);
+            gainValues[3] = (temp - startValue) / (readings[3] - startReading);
             intercepts[3] = temp - gainValues[3] * readings[3];
-            outputStates[3] = true;
+            isCalibrated[3] = true;
         }
 
-        private void CopyPairOne(object sender, EventArgs e)
+        private void ResetRangeOne(object sender, EventArgs e)
         {
-            lowerLimits[0] = averageValues[0];
-            maxValues[0] = averageValues[0];
+            minValues[0] = calibratedValues[0];
+            maxValues[0] = calibratedValues[0];
         }
 
-        private void CopyPairTwo(object sender, EventArgs e)
+        private void ResetRangeTwo(object sender, EventArgs e)
         {
-            lowerLimits[1] = averageValues[1];
-            maxValues[1] = averageValues[1];
+            minValues[1] = calibratedValues[1];
+            maxValues[1] = calibratedValues[1];
         }
 
-        private void CopyPairThree(object sender, EventArgs e)
+        private void ResetRangeThree(object sender, EventArgs e)
         {
-            lowerLimits[2] = averageValues[2];
-            maxValues[2] = averageValues[2];
+            minValues[2] = calibratedValues[2];
+            maxValues[2] = calibratedValues[2];
         }
 
-        private void CopyPairFour(object sender, EventArgs e)
+        private void ResetRangeFour(object sender, EventArgs e)
         {
-            lowerLimits[3] = averageValues[3];
-            maxValues[3] = averageValues[3];
+            minValues[3] = calibratedValues[3];
+            maxValues[3] = calibratedValues[3];
         }
 
         private void SetStartValueFive(object sender, EventArgs e)
         {
-            baseReading = readings[4];
-            bool flag = float.TryParse(startValueTextBox5.Text, out baseValue);
+            startReading = readings[4];
+            bool flag = float.TryParse(startValueTextBox5.Text, out startValue);
         }
 
         private void ComputeSlopeFive(object sender, EventArgs e)
@@ -197,21 +197,21 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[4] = (temp - baseValue) / (readings[4] - baseReading);
+            gainValues[4] = (temp - startValue) / (readings[4] - startReading);
             intercepts[4] = temp - gainValues[4] * readings[4];
-            outputStates[4] = true;
+            isCalibrated[4] = true;
         }
 
-        private void CopyPairFive(object sender, EventArgs e)
+        private void ResetRangeFive(object sender, EventArgs e)
         {
-            lowerLimits[4] = averageValues[4];
-            maxValues[4] = averageValues[4];
+            minValues[4] = calibratedValues[4];
+            maxValues[4] = calibratedValues[4];
         }
 
         private void SetStartValueSix(object sender, EventArgs e)
         {
-            baseReading = readings[5];
-            bool flag = float.TryParse(startValueTextBox6.Text, out baseValue);
+            startReading = readings[5];
+            bool flag = float.TryParse(startValueTextBox6.Text, out startValue);
         }
 
         private void ComputeSlopeSix(object sender, EventArgs e)
@@ -221,21 +221,21 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[5] = (temp - baseValue) / (readings[5] - baseReading);
+            gainValues[5] = (temp - startValue) / (readings[5] - startReading);
             intercepts[5] = temp - gainValues[5] * readings[5];
-            outputStates[5] = true;
+            isCalibrated[5] = true;
         }
 
-        private void CopyPairSix(object sender, EventArgs e)
+        private void ResetRangeSix(object sender, EventArgs e)
         {
-            lowerLimits[5] = averageValues[5];
-            maxValues[5] = averageValues[5];
+            minValues[5] = calibratedValues[5];
+            maxValues[5] = calibratedValues[5];
         }
 
         private void SetStartValueSeven(object sender, EventArgs e)
         {
-            baseReading = readings[6];
-            float.TryParse(startValueTextBox7.Text, out baseValue);
+            startReading = readings[6];
+            float.TryParse(startValueTextBox7.Text, out startValue);
         }
 
         private void ComputeSlopeSeven(object sender, EventArgs e)
@@ -245,9 +245,9 @@ namespace AeroTest
             {
                 return;
             }
-            gainValues[6] = (temp - baseValue) / (readings[6] - baseReading);
+            gainValues[6] = (temp - startValue) / (readings[6] - startReading);
             intercepts[6] = temp - gainValues[6] * readings[6];
-            outputStates[6] = true;
+            isCalibrated[6] = true;
         }
     }
 }

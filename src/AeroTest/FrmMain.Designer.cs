@@ -458,7 +458,7 @@ namespace AeroTest
 			this.resetButton1.Location = new Point(730, 39);
 			this.resetButton1.Size = new Size(60, 25);
 			this.resetButton1.Text = "清零";
-			this.resetButton1.Click += new System.EventHandler(this.CopyPairOne);
+			this.resetButton1.Click += new System.EventHandler(this.ResetRangeOne);
 
 			this.channelLabel2.Location = new Point(15, 83);
 			this.channelLabel2.Size = new Size(65, 20);
@@ -492,7 +492,7 @@ namespace AeroTest
 			this.resetButton2.Location = new Point(730, 79);
 			this.resetButton2.Size = new Size(60, 25);
 			this.resetButton2.Text = "清零";
-			this.resetButton2.Click += new System.EventHandler(this.CopyPairTwo);
+			this.resetButton2.Click += new System.EventHandler(this.ResetRangeTwo);
 
 			this.channelLabel3.Location = new Point(15, 123);
 			this.channelLabel3.Size = new Size(65, 20);
@@ -526,7 +526,7 @@ namespace AeroTest
 			this.resetButton3.Location = new Point(730, 119);
 			this.resetButton3.Size = new Size(60, 25);
 			this.resetButton3.Text = "清零";
-			this.resetButton3.Click += new System.EventHandler(this.CopyPairThree);
+			this.resetButton3.Click += new System.EventHandler(this.ResetRangeThree);
 
 			this.channelLabel4.Location = new Point(15, 163);
 			this.channelLabel4.Size = new Size(65, 20);
@@ -560,7 +560,7 @@ namespace AeroTest
 			this.resetButton4.Location = new Point(730, 159);
 			this.resetButton4.Size = new Size(60, 25);
 			this.resetButton4.Text = "清零";
-			this.resetButton4.Click += new System.EventHandler(this.CopyPairFour);
+			this.resetButton4.Click += new System.EventHandler(this.ResetRangeFour);
 
 			this.channelLabel5.Location = new Point(15, 203);
 			this.channelLabel5.Size = new Size(65, 20);
@@ -594,7 +594,7 @@ namespace AeroTest
 			this.resetButton5.Location = new Point(730, 199);
 			this.resetButton5.Size = new Size(60, 25);
 			this.resetButton5.Text = "清零";
-			this.resetButton5.Click += new System.EventHandler(this.CopyPairFive);
+			this.resetButton5.Click += new System.EventHandler(this.ResetRangeFive);
 
 			this.channelLabel6.Location = new Point(15, 243);
 			this.channelLabel6.Size = new Size(65, 20);
@@ -628,7 +628,7 @@ namespace AeroTest
 			this.resetButton6.Location = new Point(730, 239);
 			this.resetButton6.Size = new Size(60, 25);
 			this.resetButton6.Text = "清零";
-			this.resetButton6.Click += new System.EventHandler(this.CopyPairSix);
+			this.resetButton6.Click += new System.EventHandler(this.ResetRangeSix);
 
 			this.channelLabel7.Location = new Point(15, 283);
 			this.channelLabel7.Size = new Size(65, 20);
@@ -662,7 +662,7 @@ namespace AeroTest
 			this.resetButton7.Location = new Point(730, 279);
 			this.resetButton7.Size = new Size(60, 25);
 			this.resetButton7.Text = "清零";
-			this.resetButton7.Click += new System.EventHandler(this.LoadPresetOne);
+			this.resetButton7.Click += new System.EventHandler(this.ResetRangeSeven);
 
 			this.channelLabel8.Location = new Point(15, 323);
 			this.channelLabel8.Size = new Size(65, 20);
@@ -686,17 +686,17 @@ namespace AeroTest
 			this.startButton8.Location = new Point(490, 319);
 			this.startButton8.Size = new Size(60, 25);
 			this.startButton8.Text = "起点";
-			this.startButton8.Click += new System.EventHandler(this.CaptureBaseReading);
+			this.startButton8.Click += new System.EventHandler(this.SetStartValueEight);
 
 			this.computeButton8.Location = new Point(660, 319);
 			this.computeButton8.Size = new Size(60, 25);
 			this.computeButton8.Text = "计算";
-			this.computeButton8.Click += new System.EventHandler(this.ComputeSlopeFromValue);
+			this.computeButton8.Click += new System.EventHandler(this.ComputeSlopeEight);
 
 			this.resetButton8.Location = new Point(730, 319);
 			this.resetButton8.Size = new Size(60, 25);
 			this.resetButton8.Text = "清零";
-			this.resetButton8.Click += new System.EventHandler(this.LoadPresetTwo);
+			this.resetButton8.Click += new System.EventHandler(this.ResetRangeEight);
 
 			this.channels9To16TabPage.Controls.Add(this.rawHeaderLabel2);
 			this.channels9To16TabPage.Controls.Add(this.calibratedHeaderLabel2);
@@ -819,17 +819,17 @@ namespace AeroTest
 			this.startButton9.Location = new Point(490, 39);
 			this.startButton9.Size = new Size(60, 25);
 			this.startButton9.Text = "起点";
-			this.startButton9.Click += new System.EventHandler(this.CaptureBaseOffset);
+			this.startButton9.Click += new System.EventHandler(this.SetStartValueNine);
 
 			this.computeButton9.Location = new Point(660, 39);
 			this.computeButton9.Size = new Size(60, 25);
 			this.computeButton9.Text = "计算";
-			this.computeButton9.Click += new System.EventHandler(this.ComputeSlopeFromCalibration);
+			this.computeButton9.Click += new System.EventHandler(this.ComputeSlopeNine);
 
 			this.resetButton9.Location = new Point(730, 39);
 			this.resetButton9.Size = new Size(60, 25);
 			this.resetButton9.Text = "清零";
-			this.resetButton9.Click += new System.EventHandler(this.LoadPresetThree);
+			this.resetButton9.Click += new System.EventHandler(this.ResetRangeNine);
 
 			this.channelLabel10.Location = new Point(15, 83);
 			this.channelLabel10.Size = new Size(65, 20);
@@ -863,7 +863,7 @@ namespace AeroTest
 			this.resetButton10.Location = new Point(730, 79);
 			this.resetButton10.Size = new Size(60, 25);
 			this.resetButton10.Text = "清零";
-			this.resetButton10.Click += new System.EventHandler(this.CopyPairTen);
+			this.resetButton10.Click += new System.EventHandler(this.ResetRangeTen);
 
 			this.channelLabel11.Location = new Point(15, 123);
 			this.channelLabel11.Size = new Size(65, 20);
@@ -897,7 +897,7 @@ namespace AeroTest
 			this.resetButton11.Location = new Point(730, 119);
 			this.resetButton11.Size = new Size(60, 25);
 			this.resetButton11.Text = "清零";
-			this.resetButton11.Click += new System.EventHandler(this.CopyPairEleven);
+			this.resetButton11.Click += new System.EventHandler(this.ResetRangeEleven);
 
 			this.channelLabel12.Location = new Point(15, 163);
 			this.channelLabel12.Size = new Size(65, 20);
@@ -931,7 +931,7 @@ namespace AeroTest
 			this.resetButton12.Location = new Point(730, 159);
 			this.resetButton12.Size = new Size(60, 25);
 			this.resetButton12.Text = "清零";
-			this.resetButton12.Click += new System.EventHandler(this.CopyPairTwelve);
+			this.resetButton12.Click += new System.EventHandler(this.ResetRangeTwelve);
 
 			this.channelLabel13.Location = new Point(15, 203);
 			this.channelLabel13.Size = new Size(65, 20);
@@ -965,7 +965,7 @@ namespace AeroTest
 			this.resetButton13.Location = new Point(730, 199);
 			this.resetButton13.Size = new Size(60, 25);
 			this.resetButton13.Text = "清零";
-			this.resetButton13.Click += new System.EventHandler(this.CopyPairThirteen);
+			this.resetButton13.Click += new System.EventHandler(this.ResetRangeThirteen);
 
 			this.channelLabel14.Location = new Point(15, 243);
 			this.channelLabel14.Size = new Size(65, 20);
@@ -999,7 +999,7 @@ namespace AeroTest
 			this.resetButton14.Location = new Point(730, 239);
 			this.resetButton14.Size = new Size(60, 25);
 			this.resetButton14.Text = "清零";
-			this.resetButton14.Click += new System.EventHandler(this.CopyPairFourteen);
+			this.resetButton14.Click += new System.EventHandler(this.ResetRangeFourteen);
 
 			this.channelLabel15.Location = new Point(15, 283);
 			this.channelLabel15.Size = new Size(65, 20);
@@ -1033,7 +1033,7 @@ namespace AeroTest
 			this.resetButton15.Location = new Point(730, 279);
 			this.resetButton15.Size = new Size(60, 25);
 			this.resetButton15.Text = "清零";
-			this.resetButton15.Click += new System.EventHandler(this.CopyPairFifteen);
+			this.resetButton15.Click += new System.EventHandler(this.ResetRangeFifteen);
 
 			this.channelLabel16.Location = new Point(15, 323);
 			this.channelLabel16.Size = new Size(65, 20);
@@ -1067,7 +1067,7 @@ namespace AeroTest
 			this.resetButton16.Location = new Point(730, 319);
 			this.resetButton16.Size = new Size(60, 25);
 			this.resetButton16.Text = "清零";
-			this.resetButton16.Click += new System.EventHandler(this.CopyPairSixteen);
+			this.resetButton16.Click += new System.EventHandler(this.ResetRangeSixteen);
 
 			this.pollTimer.Interval = 200;
 			this.pollTimer.Tick += new System.EventHandler(this.RefreshReadings);

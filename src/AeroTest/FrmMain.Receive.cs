@@ -16,14 +16,14 @@ namespace AeroTest
             {
                 try
                 {
-                    lastError = lastError + serialPort.ReadExisting();
-                    var nIndex = lastError.IndexOf(StringTable.Get(24));
+                    receiveBuffer = receiveBuffer + serialPort.ReadExisting();
+                    var nIndex = receiveBuffer.IndexOf(StringTable.Get(24));
                     if (nIndex >= NumericConstants.Get(60))
                     {
                         var sResult =
-                            lastError.Substring(NumericConstants.Get(64), nIndex + NumericConstants.Get(68));
-                        lastError = lastError.Substring(nIndex + NumericConstants.Get(72),
-                            lastError.Length - nIndex - NumericConstants.Get(76));
+                            receiveBuffer.Substring(NumericConstants.Get(64), nIndex + NumericConstants.Get(68));
+                        receiveBuffer = receiveBuffer.Substring(nIndex + NumericConstants.Get(72),
+                            receiveBuffer.Length - nIndex - NumericConstants.Get(76));
                         if (sResult == StringTable.Get(23))
                         {
                             break;
@@ -35,23 +35,23 @@ namespace AeroTest
                         if (sResult.Substring(NumericConstants.Get(84), NumericConstants.Get(88)) ==
                             StringTable.Get(27))
                         {
-                            ParseSensorRows(sResult);
+                            ParseSensorFrame(sResult);
                         }
                         else if (sResult.Substring(NumericConstants.Get(92), NumericConstants.Get(96)) ==
                             StringTable.Get(36))
                         {
-                            ParseSensorRows(sResult);
+                            ParseSensorFrame(sResult);
                         }
                         else if (sResult.Substring(NumericConstants.Get(100), NumericConstants.Get(104)) ==
                             StringTable.Get(45))
                         {
                             sResult = ExtractBetween(ref sResult, StringTable.Get(45));
-                            string sConected;
-                            sResult = ParseFrameBuffer(sResult, out sConected);
-                            if (sConected == StringTable.Get(54))
+                            string sStatus;
+                            sResult = TakeField(sResult, out sStatus);
+                            if (sStatus == StringTable.Get(54))
                             {
-                                latestValue = sResult;
-                                hasNewValue = NumericConstants.Get(108) != 0;
+                                statusMessage = sResult;
+                                hasNewStatus = NumericConstants.Get(108) != 0;
                             }
                         }
                     }
@@ -64,11 +64,11 @@ namespace AeroTest
                 {
                     if (ex.HResult == NumericConstants.Get(116))
                     {
-                        isRetrying = NumericConstants.Get(120) != 0;
+                        isConnected = NumericConstants.Get(120) != 0;
                         isRunning = NumericConstants.Get(124) != 0;
                         pollTimer.Enabled = NumericConstants.Get(128) != 0;
-                        latestValue = StringTable.Get(59);
-                        hasNewValue = NumericConstants.Get(132) != 0;
+                        statusMessage = StringTable.Get(59);
+                        hasNewStatus = NumericConstants.Get(132) != 0;
                     }
                 }
             }

@@ -8,7 +8,7 @@ namespace AeroTest
 {
 	public partial class FrmMain : Form
 	{
-		private bool isRetrying;
+		private bool isConnected;
 
 		private SerialPort serialPort;
 
@@ -16,11 +16,11 @@ namespace AeroTest
 
 		private bool isRunning;
 
-		private string latestValue;
+		private string statusMessage;
 
-		private bool hasNewValue;
+		private bool hasNewStatus;
 
-		private string lastError;
+		private string receiveBuffer;
 
 		private bool[] relayStates;
 
@@ -28,21 +28,21 @@ namespace AeroTest
 
 		private float[] readings;
 
-		private bool[] outputStates;
+		private bool[] isCalibrated;
 
 		private float[] gainValues;
 
 		private float[] intercepts;
 
-		private float[] lowerLimits;
+		private float[] minValues;
 
 		private float[] maxValues;
 
-		private float[] averageValues;
+		private float[] calibratedValues;
 
-		private float baseReading;
+		private float startReading;
 
-		private float baseValue;
+		private float startValue;
 
 		private IContainer components;
 
@@ -417,7 +417,7 @@ namespace AeroTest
 		public FrmMain()
 		{
 			InitializeComponent();
-			isRetrying = (TextValidation.NumericConstants.Get(7740) != 0);
+			isConnected = (TextValidation.NumericConstants.Get(7740) != 0);
 			isRunning = (TextValidation.NumericConstants.Get(7744) != 0);
 			serialPort = new SerialPort();
 			portComboBox.Items.Clear();
@@ -440,27 +440,27 @@ namespace AeroTest
 			relayStates = new bool[TextValidation.NumericConstants.Get(7764)];
 			inputStates = new bool[TextValidation.NumericConstants.Get(7768)];
 			readings = new float[TextValidation.NumericConstants.Get(7772)];
-			outputStates = new bool[TextValidation.NumericConstants.Get(7776)];
-			outputStates[TextValidation.NumericConstants.Get(7780)] = (TextValidation.NumericConstants.Get(7784) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7788)] = (TextValidation.NumericConstants.Get(7792) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7796)] = (TextValidation.NumericConstants.Get(7800) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7804)] = (TextValidation.NumericConstants.Get(7808) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7812)] = (TextValidation.NumericConstants.Get(7816) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7820)] = (TextValidation.NumericConstants.Get(7824) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7828)] = (TextValidation.NumericConstants.Get(7832) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7836)] = (TextValidation.NumericConstants.Get(7840) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7844)] = (TextValidation.NumericConstants.Get(7848) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7852)] = (TextValidation.NumericConstants.Get(7856) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7860)] = (TextValidation.NumericConstants.Get(7864) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7868)] = (TextValidation.NumericConstants.Get(7872) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7876)] = (TextValidation.NumericConstants.Get(7880) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7884)] = (TextValidation.NumericConstants.Get(7888) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7892)] = (TextValidation.NumericConstants.Get(7896) != 0);
-			outputStates[TextValidation.NumericConstants.Get(7900)] = (TextValidation.NumericConstants.Get(7904) != 0);
+			isCalibrated = new bool[TextValidation.NumericConstants.Get(7776)];
+			isCalibrated[TextValidation.NumericConstants.Get(7780)] = (TextValidation.NumericConstants.Get(7784) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7788)] = (TextValidation.NumericConstants.Get(7792) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7796)] = (TextValidation.NumericConstants.Get(7800) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7804)] = (TextValidation.NumericConstants.Get(7808) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7812)] = (TextValidation.NumericConstants.Get(7816) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7820)] = (TextValidation.NumericConstants.Get(7824) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7828)] = (TextValidation.NumericConstants.Get(7832) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7836)] = (TextValidation.NumericConstants.Get(7840) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7844)] = (TextValidation.NumericConstants.Get(7848) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7852)] = (TextValidation.NumericConstants.Get(7856) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7860)] = (TextValidation.NumericConstants.Get(7864) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7868)] = (TextValidation.NumericConstants.Get(7872) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7876)] = (TextValidation.NumericConstants.Get(7880) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7884)] = (TextValidation.NumericConstants.Get(7888) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7892)] = (TextValidation.NumericConstants.Get(7896) != 0);
+			isCalibrated[TextValidation.NumericConstants.Get(7900)] = (TextValidation.NumericConstants.Get(7904) != 0);
 			gainValues = new float[TextValidation.NumericConstants.Get(7908)];
 			intercepts = new float[TextValidation.NumericConstants.Get(7912)];
-			averageValues = new float[TextValidation.NumericConstants.Get(7916)];
-			lowerLimits = new float[TextValidation.NumericConstants.Get(7920)];
+			calibratedValues = new float[TextValidation.NumericConstants.Get(7916)];
+			minValues = new float[TextValidation.NumericConstants.Get(7920)];
 			maxValues = new float[TextValidation.NumericConstants.Get(7924)];
 		}
 

@@ -158,7 +158,7 @@ namespace AeroTest.Tests
             {
                 board.Dispose();
                 Until(() => !Field<Thread>(form, "readerThread").IsAlive && !Field<System.Windows.Forms.Timer>(form, "pollTimer").Enabled);
-                Assert.Equal("串口连接已断开", Field<string>(form, "latestValue"));
+                Assert.Equal("串口连接已断开", Field<string>(form, "statusMessage"));
             }
         }
         [Fact]
