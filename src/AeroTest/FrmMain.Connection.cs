@@ -47,9 +47,9 @@ namespace AeroTest
                     return;
                 }
                 serialPort.PortName = portComboBox.Text;
-                int Speed;
-                Boolean b = int.TryParse(baudRateComboBox.Text, out Speed);
-                serialPort.BaudRate = Speed;//波特率
+                int speed;
+                int.TryParse(baudRateComboBox.Text, out speed);
+                serialPort.BaudRate = speed;//波特率
                 serialPort.DataBits = 8;//数据位
                 serialPort.Parity = System.IO.Ports.Parity.None;//无奇偶校验位
                 serialPort.StopBits = System.IO.Ports.StopBits.One; //一个停止位
@@ -91,7 +91,7 @@ namespace AeroTest
         private void SetStartValueOne(object sender, EventArgs e)
         {
             startReading = readings[0];
-            bool flag = float.TryParse(startValueTextBox1.Text, out startValue);
+            float.TryParse(startValueTextBox1.Text, out startValue);
         }
 
         private void ComputeSlopeOne(object sender, EventArgs e)
@@ -109,7 +109,7 @@ namespace AeroTest
         private void SetStartValueTwo(object sender, EventArgs e)
         {
             startReading = readings[1];
-            bool flag = float.TryParse(startValueTextBox2.Text, out startValue);
+            float.TryParse(startValueTextBox2.Text, out startValue);
         }
 
         private void ComputeSlopeTwo(object sender, EventArgs e)
@@ -127,7 +127,7 @@ namespace AeroTest
         private void SetStartValueThree(object sender, EventArgs e)
         {
             startReading = readings[2];
-            bool flag = float.TryParse(startValueTextBox3.Text, out startValue);
+            float.TryParse(startValueTextBox3.Text, out startValue);
         }
 
         private void ComputeSlopeThree(object sender, EventArgs e)
@@ -145,7 +145,7 @@ namespace AeroTest
         private void SetStartValueFour(object sender, EventArgs e)
         {
             startReading = readings[3];
-            bool flag = float.TryParse(startValueTextBox4.Text, out startValue);
+            float.TryParse(startValueTextBox4.Text, out startValue);
         }
 
         private void ComputeSlopeFour(object sender, EventArgs e)
@@ -187,7 +187,7 @@ namespace AeroTest
         private void SetStartValueFive(object sender, EventArgs e)
         {
             startReading = readings[4];
-            bool flag = float.TryParse(startValueTextBox5.Text, out startValue);
+            float.TryParse(startValueTextBox5.Text, out startValue);
         }
 
         private void ComputeSlopeFive(object sender, EventArgs e)
@@ -211,7 +211,7 @@ namespace AeroTest
         private void SetStartValueSix(object sender, EventArgs e)
         {
             startReading = readings[5];
-            bool flag = float.TryParse(startValueTextBox6.Text, out startValue);
+            float.TryParse(startValueTextBox6.Text, out startValue);
         }
 
         private void ComputeSlopeSix(object sender, EventArgs e)

@@ -421,21 +421,20 @@ namespace AeroTest
 			isRunning = (TextValidation.NumericConstants.Get(7744) != 0);
 			serialPort = new SerialPort();
 			portComboBox.Items.Clear();
-			int placeholderIndex = portComboBox.Items.Add(TextValidation.StringTable.Get(5664));
+			portComboBox.Items.Add(TextValidation.StringTable.Get(5664));
 			string[] portNames = SerialPort.GetPortNames();
 			for (int i = TextValidation.NumericConstants.Get(7748); i < portNames.Length; i += TextValidation.NumericConstants.Get(7752))
 			{
-				string portName = portNames[i];
-				portComboBox.Items.Add(portName);
+				portComboBox.Items.Add(portNames[i]);
 			}
 			portComboBox.SelectedIndex = TextValidation.NumericConstants.Get(7756);
-			int baudIndex1 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5687));
-			int baudIndex2 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5710));
-			int baudIndex3 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5719));
-			int baudIndex4 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5728));
-			int baudIndex5 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5739));
-			int baudIndex6 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5750));
-			int baudIndex7 = baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5761));
+			baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5687));
+			baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5710));
+			baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5719));
+			baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5728));
+			baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5739));
+			baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5750));
+			baudRateComboBox.Items.Add(TextValidation.StringTable.Get(5761));
 			baudRateComboBox.SelectedIndex = TextValidation.NumericConstants.Get(7760);
 			relayStates = new bool[TextValidation.NumericConstants.Get(7764)];
 			inputStates = new bool[TextValidation.NumericConstants.Get(7768)];
