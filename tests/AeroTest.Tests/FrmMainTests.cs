@@ -60,19 +60,19 @@ namespace AeroTest.Tests
             Until(() => Text(form, rawBox) == value);
         }
 
-        /// <summary>Types the start value and the second value of a channel and clicks its two buttons,
+        /// <summary>Types the start value and the end value of a channel and clicks its two buttons,
         /// at raw readings 100 and 300.</summary>
-        static void Calibrate(FrmMain form, Board board, int channel, string[] boxes, string[] buttons, string second)
+        static void Calibrate(FrmMain form, Board board, int channel, string[] boxes, string[] buttons, string endValue)
         {
             Reading(form, board, channel, boxes[0], "100");
             Field<TextBox>(form, boxes[3]).Text = "0";
             Field<Button>(form, buttons[0]).PerformClick();
             Reading(form, board, channel, boxes[0], "300");
-            Field<TextBox>(form, boxes[4]).Text = second;
+            Field<TextBox>(form, boxes[4]).Text = endValue;
             Field<Button>(form, buttons[1]).PerformClick();
         }
 
-        // raw, calibrated, range, start value, second value; start, compute and reset buttons
+        // raw, calibrated, range, start value, end value; start, compute and reset buttons
         static readonly string[] ChannelTwo = { "rawTextBox2", "calibratedTextBox2", "rangeTextBox2", "startValueTextBox2", "endValueTextBox2" };
         static readonly string[] ChannelTwoButtons = { "startButton2", "computeButton2", "resetButton2" };
         static readonly string[] ChannelThirteen = { "rawTextBox13", "calibratedTextBox13", "rangeTextBox13", "startValueTextBox13", "endValueTextBox13" };
@@ -179,7 +179,7 @@ namespace AeroTest.Tests
         }
 
         [Fact]
-        public void SecondValueNotANumberLeavesTheChannelUncalibrated()
+        public void EndValueNotANumberLeavesTheChannelUncalibrated()
         {
             using (var board = new Board())
             using (var form = Connect(board))
